@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class OnZonamates : MonoBehaviour {
+
+	
+	void Start () {
+		
+		Singleton.GetInstance().OnZonaMates = true;
+		
+	}	
+}

@@ -1,0 +1,1489 @@
+using UnityEngine;
+public class Scrip_GUI_OperayResul : MonoBehaviour {
+
+	private float espacio = Screen.width / 20; 
+	private float espacioini = Screen.width/10;
+	public float Screensize_horizontal = Screen.width;
+	public float Screensize_vertical = Screen.height; 
+	
+	//para series dibujo
+	private Texture2D DibujoOperacion1;	
+	private Texture2D DibujoOperacion2;
+	private Texture2D DibujoOperacion3;	
+	private Texture2D DibujoOperacion4;
+	private Texture2D DibujoOperacion5;	
+	public Texture2D operaciondibujo1;
+	public Texture2D operaciondibujo2;
+	public Texture2D operaciondibujo3;
+	public Texture2D operaciondibujo4;
+	public Texture2D operaciondibujo5;
+	public Texture2D operaciondibujo6;
+	public Texture2D operaciondibujo7;
+	public Texture2D operaciondibujo8;
+	public Texture2D operaciondibujo9;
+	public Texture2D operaciondibujo10;
+	public Texture2D operaciondibujo11;
+	public Texture2D operaciondibujo12;
+	public Texture2D operaciondibujo13;
+	public Texture2D operaciondibujo14;
+	public Texture2D operaciondibujo15;
+	
+	
+	
+
+	public string Resultado1;
+	public string Resultado2;
+	public string Resultado3;
+	public string Resultado4;
+	
+		
+	
+	public GameObject iagame;
+
+	public Ongui_multi ongui_multi;
+	
+	public GUIStyle estiloBoton_muybajo;
+	public GUIStyle estiloBoton_bajo;
+	public GUIStyle estiloBoton_medio;
+	public GUIStyle estiloBoton_alto;
+	public GUIStyle estiloTexto_bajo;
+	public GUIStyle estiloTexto_medio;
+	public GUIStyle estiloTexto_alto;
+	public Chequeo_multi chequeo_multi;	
+	
+	public string Operacion;
+	public IaMulti iamulti;
+	public Multi_nivel niveldeMulti;
+	
+	public IaDivi iadivi;
+	public Chequeo_divi chequeo_divi;	
+	public Ongui_divi ongui_divi;
+	public Divi_nivel niveldeDivi;
+
+	public IaSeries iaseries;
+	public Chequeo_series chequeo_series;	
+	public Ongui_series ongui_series;
+	public Series_nivel niveldeSeries;
+
+	public Chequeo chequeo_suma;
+	public Ongui ongui_suma;
+	public IaSuma iasuma;
+	public Suma_nivel niveldeSumas;
+	
+	public Chequeo_resta chequeo_resta;
+	public Ongui_resta ongui_resta;
+	public IaResta iaresta;
+	public Resta_nivel niveldeRestas;
+	
+	public Chequeo_identifica chequeo_identifica;
+	public Ongui_identifica ongui_identifica;
+	public IaIdentifica iaidentifica;
+	public Identifica_nivel niveldeIdentifica;
+	
+	public bool pulsado1;
+	public bool pulsado2;
+	public bool pulsado3;
+	public bool pulsado4;
+	
+	private int numeroBotones;
+	public int btn_pulsado;
+	
+	void OnGUI() 
+	{
+			float ancho = Screen.width;
+			float alto = Screen.height;
+						
+			if (alto < 430) 
+			{ 
+				if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();																												
+						}		
+						
+						GUI.DrawTexture(new Rect(27, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion1);
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+
+						GUI.DrawTexture(new Rect(122, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion2);
+						
+						
+					}
+
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(27, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion1);
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(122, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+
+						GUI.DrawTexture(new Rect(217, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion3);
+						
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(27, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion1);
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(122, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(217, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion3);
+						
+						if (GUI.Button (new Rect (297, (Screen.height - Screen.height/4), 90, 45), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(312, (Screen.height - Screen.height/3.5f), 50, 50), DibujoOperacion4);
+						
+					}
+				}
+				else
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), Resultado1, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), Resultado2, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+					}
+					
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), Resultado1, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), Resultado2, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), 90, 45), Resultado3, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+					}
+					
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado1, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado2, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado3, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (297, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado4, estiloBoton_muybajo)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+					}
+				}
+
+			}
+
+			if (alto < 620 && alto >= 430) 
+			{
+				if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(65, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(255, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion2);
+						
+						
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(65, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(255, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(445, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion3);
+						
+						
+						
+					}
+
+
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(55, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(245, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(435, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion3);
+						
+						if (GUI.Button (new Rect (595, (Screen.height - Screen.height/4), 180, 90), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(625, (Screen.height - Screen.height/3.5f), 100, 100), DibujoOperacion4);
+						
+						
+					}
+				}
+				else 
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), Resultado1, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), Resultado2, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), Resultado1, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), Resultado2, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), 180, 90), Resultado3, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado1, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado2, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado3, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (595, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado4, estiloBoton_bajo)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+					}
+				}
+
+			}
+			
+			if (alto < 790 && alto >= 620) 
+			{
+				if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(120, (Screen.height - Screen.height/4.2f), 105, 105), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (306, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(376, (Screen.height - Screen.height/4.2f), 105, 105), DibujoOperacion2);
+						
+						
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(120, (Screen.height - Screen.height/4.2f), 105, 105), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (306, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(376, (Screen.height - Screen.height/4.2f), 105, 105), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (562, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(632, (Screen.height - Screen.height/4.2f), 105, 105), DibujoOperacion3);
+						
+						
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(120, (Screen.height - Screen.height/4), 115, 115), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (306, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(376, (Screen.height - Screen.height/4), 115, 115), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (562, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(632, (Screen.height - Screen.height/4), 115, 115), DibujoOperacion3);
+						
+						if (GUI.Button (new Rect (818, (Screen.height - Screen.height/4), 256, 128), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(858, (Screen.height - Screen.height/4), 115, 115), DibujoOperacion4);
+						
+					}
+				}
+				else
+				{
+				
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), Resultado1, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (310, (Screen.height - Screen.height/4), 256, 128), Resultado2, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), Resultado1, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (310, (Screen.height - Screen.height/4), 256, 128), Resultado2, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (570, (Screen.height - Screen.height/4), 256, 128), Resultado3, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 256, 128), Resultado1, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (310, (Screen.height - Screen.height/4), 256, 128), Resultado2, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (570, (Screen.height - Screen.height/4), 256, 128), Resultado3, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (830, (Screen.height - Screen.height/4), 256, 128), Resultado4, estiloBoton_medio)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+					}
+				}
+			}
+			
+			if (alto < 1015 && alto >= 790 ) 
+			{	
+				
+				if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(150, (Screen.height - Screen.height/4.25f), 145, 145), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (400, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(500, (Screen.height - Screen.height/4.25f), 145, 145), DibujoOperacion2);
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4f), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(150, (Screen.height - Screen.height/4.25f), 145, 145), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (400, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(500, (Screen.height - Screen.height/4.25f), 145, 145), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (750, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(850, (Screen.height - Screen.height/4.25f), 145, 145), DibujoOperacion3);
+						
+						
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (50, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(110, (Screen.height - Screen.height/4), 145, 145), DibujoOperacion1);	
+						
+						if (GUI.Button (new Rect (400, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(460, (Screen.height - Screen.height/4), 145, 145), DibujoOperacion2);		
+						
+						if (GUI.Button (new Rect (750, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(810, (Screen.height - Screen.height/4), 145, 145), DibujoOperacion3);
+						
+						if (GUI.Button (new Rect (1100, (Screen.height - Screen.height/4), 350, 175), string.Empty, estiloBoton_medio)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(1160, (Screen.height - Screen.height/4), 145, 145), DibujoOperacion4);
+						
+					}
+				}
+				else
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4), 350, 175), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (365, (Screen.height - Screen.height/4), 350, 175), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4), 350, 175), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (365, (Screen.height - Screen.height/4), 350, 175), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (715, (Screen.height - Screen.height/4), 350, 175), Resultado3, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4), 350, 175), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (365, (Screen.height - Screen.height/4), 350, 175), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (715, (Screen.height - Screen.height/4), 350, 175), Resultado3, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (1065, (Screen.height - Screen.height/4), 350, 175), Resultado4, estiloBoton_alto)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+					}
+				}
+			}
+			
+			if (alto >= 1015) 
+			{
+				if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(150, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(600, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion2);
+						
+						
+					}
+					
+					if (numeroBotones  == 3) 
+					{	
+						
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4f), 460, 225), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(150, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion1);
+						
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4f), 460, 225), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(600, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion2);
+						
+						
+						if (GUI.Button (new Rect (915, (Screen.height - Screen.height/4f), 460, 225), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(1050, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion3);
+					}
+					
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4.5f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						GUI.DrawTexture(new Rect(110, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion1);	
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(560, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion2);		
+						
+						if (GUI.Button (new Rect (915, (Screen.height - Screen.height/4f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(1050, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion3);
+						
+						if (GUI.Button (new Rect (1365, (Screen.height - Screen.height/4f), 460, 215), string.Empty, estiloBoton_alto)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+						
+						GUI.DrawTexture(new Rect(1500, (Screen.height - Screen.height/4.2f), 190, 190), DibujoOperacion4);
+					}
+				}
+				else
+				{
+					if (numeroBotones == 2) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4.5f), 460, 215), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4.5f), 460, 215), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 3) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4.5f), 460, 215), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4.5f), 460, 215), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (915, (Screen.height - Screen.height/4.5f), 460, 215), Resultado3, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+					}
+					
+					if (numeroBotones  == 4) 
+					{		
+						
+						if (GUI.Button (new Rect (15, (Screen.height - Screen.height/4.5f), 460, 215), Resultado1, estiloBoton_alto)) 
+						{
+							btn_pulsado = 1;
+							PasaraChequeo();
+						}		
+						
+						if (GUI.Button (new Rect (465, (Screen.height - Screen.height/4.5f), 460, 215), Resultado2, estiloBoton_alto)) 
+						{
+							btn_pulsado = 2;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (915, (Screen.height - Screen.height/4.5f), 460, 215), Resultado3, estiloBoton_alto)) 
+						{
+							btn_pulsado = 3;
+							PasaraChequeo();
+						}
+						
+						if (GUI.Button (new Rect (1365, (Screen.height - Screen.height/4.5f), 460, 215), Resultado4, estiloBoton_alto)) 
+						{
+							btn_pulsado = 4;
+							PasaraChequeo();
+						}
+					}
+				}
+			}
+	}
+	
+	void Start () 
+	{
+		if (Application.loadedLevelName == "Calcula_multi" || Application.loadedLevelName == "Calcula_multi_reto")
+		{		
+			chequeo_multi = iagame.GetComponent<Chequeo_multi>();
+			iamulti = iagame.GetComponent<IaMulti>();
+			niveldeMulti = iagame.GetComponent<Multi_nivel>();
+			numeroBotones= niveldeMulti.GetBotones();
+			
+			ongui_multi = iagame.GetComponent<Ongui_multi>();
+			Resultado1 = ongui_multi.Resultado1;
+			Resultado2 = ongui_multi.Resultado2;
+			Resultado3 = ongui_multi.Resultado3;
+			Resultado4 = ongui_multi.Resultado4;
+			ongui_multi.botonpulsado = btn_pulsado;
+		}
+				
+		else if (Application.loadedLevelName == "Calcula_divi" || Application.loadedLevelName == "Calcula_divi_reto")
+		{		
+			chequeo_divi = iagame.GetComponent<Chequeo_divi>();
+			iadivi = iagame.GetComponent<IaDivi>();
+			niveldeDivi = iagame.GetComponent<Divi_nivel>();
+			numeroBotones= niveldeDivi.GetBotones();
+			
+			ongui_divi = iagame.GetComponent<Ongui_divi>();
+			Resultado1 = ongui_divi.Resultado1;
+			Resultado2 = ongui_divi.Resultado2;
+			Resultado3 = ongui_divi.Resultado3;
+			Resultado4 = ongui_divi.Resultado4;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_sumas" || Application.loadedLevelName == "Calcula_sumas_reto")
+		{		
+			chequeo_suma = iagame.GetComponent<Chequeo>();
+			iasuma = iagame.GetComponent<IaSuma>();
+			niveldeSumas = iagame.GetComponent<Suma_nivel>();
+			numeroBotones= niveldeSumas.GetBotones();
+			
+			ongui_suma = iagame.GetComponent<Ongui>();
+			Resultado1 = ongui_suma.Resultado1;
+			Resultado2 = ongui_suma.Resultado2;
+			Resultado3 = ongui_suma.Resultado3;
+			Resultado4 = ongui_suma.Resultado4;
+			ongui_suma.botonpulsado = btn_pulsado;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_restas" || Application.loadedLevelName == "Calcula_restas_reto")
+		{		
+			chequeo_resta = iagame.GetComponent<Chequeo_resta>();
+
+			iaresta = iagame.GetComponent<IaResta>();
+			niveldeRestas = iagame.GetComponent<Resta_nivel>();
+			numeroBotones= niveldeRestas.GetBotones();
+			
+			ongui_resta = iagame.GetComponent<Ongui_resta>();
+			Resultado1 = ongui_resta.Resultado1;
+			Resultado2 = ongui_resta.Resultado2;
+			Resultado3 = ongui_resta.Resultado3;
+			Resultado4 = ongui_resta.Resultado4;
+			ongui_resta.botonpulsado = btn_pulsado;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_identifica" || Application.loadedLevelName == "Calcula_identifica_reto")
+		{		
+			chequeo_identifica = iagame.GetComponent<Chequeo_identifica>();
+						
+			iaidentifica = iagame.GetComponent<IaIdentifica>();
+			niveldeIdentifica = iagame.GetComponent<Identifica_nivel>();
+			numeroBotones= niveldeIdentifica.GetBotones();
+			
+			ongui_identifica = iagame.GetComponent<Ongui_identifica>();
+			Resultado1 = ongui_identifica.Resultado1;
+			Resultado2 = ongui_identifica.Resultado2;
+			Resultado3 = ongui_identifica.Resultado3;
+			Resultado4 = ongui_identifica.Resultado4;
+			ongui_identifica.botonpulsado = btn_pulsado;
+		}
+		else if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+		{		
+			chequeo_series = iagame.GetComponent<Chequeo_series>();
+			iaseries = iagame.GetComponent<IaSeries>();
+			niveldeSeries = iagame.GetComponent<Series_nivel>();
+			numeroBotones= niveldeSeries.GetBotones();
+			
+			
+			ongui_series = iagame.GetComponent<Ongui_series>();
+			Resultado1 = ongui_series.Resultado1;
+			Resultado2 = ongui_series.Resultado2;
+			Resultado3 = ongui_series.Resultado3;
+			Resultado4 = ongui_series.Resultado4;
+			ongui_series.botonpulsado = btn_pulsado;
+			
+		}	
+	}
+	
+	void Update () 
+	{			
+		if (Application.loadedLevelName == "Calcula_multi" || Application.loadedLevelName == "Calcula_multi_reto")
+		{		
+			Resultado1 = ongui_multi.Resultado1;
+			Resultado2 = ongui_multi.Resultado2;
+			Resultado3 = ongui_multi.Resultado3;
+			Resultado4 = ongui_multi.Resultado4;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_divi" || Application.loadedLevelName == "Calcula_divi_reto")
+		{		
+			Resultado1 = ongui_divi.Resultado1;
+			Resultado2 = ongui_divi.Resultado2;
+			Resultado3 = ongui_divi.Resultado3;
+			Resultado4 = ongui_divi.Resultado4;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_sumas" || Application.loadedLevelName == "Calcula_sumas_reto")
+		{		
+			Resultado1 = ongui_suma.Resultado1;
+			Resultado2 = ongui_suma.Resultado2;
+			Resultado3 = ongui_suma.Resultado3;
+			Resultado4 = ongui_suma.Resultado4;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_restas" || Application.loadedLevelName == "Calcula_restas_reto")
+		{		
+			Resultado1 = ongui_resta.Resultado1;
+			Resultado2 = ongui_resta.Resultado2;
+			Resultado3 = ongui_resta.Resultado3;
+			Resultado4 = ongui_resta.Resultado4;
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_identifica" || Application.loadedLevelName == "Calcula_identifica_reto")
+		{		
+			Resultado1 = ongui_identifica.Resultado1;
+			Resultado2 = ongui_identifica.Resultado2;
+			Resultado3 = ongui_identifica.Resultado3;
+			Resultado4 = ongui_identifica.Resultado4;
+		}
+		else if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+		{		
+			Resultado1 = ongui_series.Resultado1;
+			Resultado2 = ongui_series.Resultado2;
+			Resultado3 = ongui_series.Resultado3;
+			Resultado4 = ongui_series.Resultado4;
+
+
+
+			if (float.Parse(Resultado1) == 1)
+			{
+			
+				DibujoOperacion1 = operaciondibujo1;			
+			
+			}
+			else if (float.Parse(Resultado1) == 2)
+			{
+				
+				DibujoOperacion1 = operaciondibujo2;			
+				
+			}
+			else if (float.Parse(Resultado1) == 3)
+			{
+				
+				DibujoOperacion1 = operaciondibujo3;			
+				
+			}
+			else if (float.Parse(Resultado1) == 4)
+			{
+				
+				DibujoOperacion1 = operaciondibujo4;			
+				
+			}
+			else if (float.Parse(Resultado1) == 5)
+			{
+				
+				DibujoOperacion1 = operaciondibujo5;			
+				
+			}
+			else if (float.Parse(Resultado1) == 6)
+			{
+				
+				DibujoOperacion1 = operaciondibujo6;			
+				
+			}
+			else if (float.Parse(Resultado1) == 7)
+			{
+				
+				DibujoOperacion1 = operaciondibujo7;			
+				
+			}
+			else if (float.Parse(Resultado1) == 8)
+			{
+				
+				DibujoOperacion1 = operaciondibujo8;			
+				
+			}
+			else if (float.Parse(Resultado1) == 9)
+			{
+				
+				DibujoOperacion1 = operaciondibujo9;			
+				
+			}
+			else if (float.Parse(Resultado1) == 10)
+			{
+				
+				DibujoOperacion1 = operaciondibujo10;			
+				
+			}	
+			
+			
+
+			if (float.Parse(Resultado2) == 1)
+			{
+				
+				DibujoOperacion2 = operaciondibujo1;			
+				
+			}
+			else if (float.Parse(Resultado2) == 2)
+			{
+				
+				DibujoOperacion2 = operaciondibujo2;			
+				
+			}
+			else if (float.Parse(Resultado2) == 3)
+			{
+				
+				DibujoOperacion2 = operaciondibujo3;			
+				
+			}
+			else if (float.Parse(Resultado2) == 4)
+			{
+				
+				DibujoOperacion2 = operaciondibujo4;			
+				
+			}
+			else if (float.Parse(Resultado2) == 5)
+			{
+				
+				DibujoOperacion2 = operaciondibujo5;			
+				
+			}
+			else if (float.Parse(Resultado2) == 6)
+			{
+				
+				DibujoOperacion2 = operaciondibujo6;			
+				
+			}
+			else if (float.Parse(Resultado2) == 7)
+			{
+				
+				DibujoOperacion2 = operaciondibujo7;			
+				
+			}
+			else if (float.Parse(Resultado2) == 8)
+			{
+				
+				DibujoOperacion2 = operaciondibujo8;			
+				
+			}
+			else if (float.Parse(Resultado2) == 9)
+			{
+				
+				DibujoOperacion2 = operaciondibujo9;			
+			}
+			else if (float.Parse(Resultado2) == 10)
+			{
+				
+				DibujoOperacion2 = operaciondibujo10;			
+				
+			}	
+
+
+
+			if (float.Parse(Resultado3) == 1)
+			{
+				
+				DibujoOperacion3 = operaciondibujo1;			
+				
+			}
+			else if (float.Parse(Resultado3) == 2)
+			{
+				
+				DibujoOperacion3 = operaciondibujo2;			
+				
+			}
+			else if (float.Parse(Resultado3) == 3)
+			{
+				
+				DibujoOperacion3 = operaciondibujo3;			
+				
+			}
+			else if (float.Parse(Resultado3) == 4)
+			{
+				
+				DibujoOperacion3 = operaciondibujo4;			
+				
+			}
+			else if (float.Parse(Resultado3) == 5)
+			{
+				
+				DibujoOperacion3 = operaciondibujo5;			
+				
+			}
+			else if (float.Parse(Resultado3) == 6)
+			{
+				
+				DibujoOperacion3 = operaciondibujo6;			
+				
+			}
+			else if (float.Parse(Resultado3) == 7)
+			{
+				
+				DibujoOperacion3 = operaciondibujo7;			
+				
+			}
+			else if (float.Parse(Resultado3) == 8)
+			{
+				
+				DibujoOperacion3 = operaciondibujo8;			
+				
+			}
+			else if (float.Parse(Resultado3) == 9)
+			{
+				
+				DibujoOperacion3 = operaciondibujo9;			
+			}
+			else if (float.Parse(Resultado3) == 10)
+			{
+				
+				DibujoOperacion3 = operaciondibujo10;			
+				
+			}		
+			
+			if (float.Parse(Resultado4) == 1)
+			{
+				
+				DibujoOperacion4 = operaciondibujo1;			
+				
+			}
+			else if (float.Parse(Resultado4) == 2)
+			{
+				
+				DibujoOperacion4 = operaciondibujo2;			
+				
+			}
+			else if (float.Parse(Resultado4) == 3)
+			{
+				
+				DibujoOperacion4 = operaciondibujo3;			
+				
+			}
+			else if (float.Parse(Resultado4) == 4)
+			{
+				
+				DibujoOperacion4 = operaciondibujo4;			
+				
+			}
+			else if (float.Parse(Resultado4) == 5)
+			{
+				
+				DibujoOperacion4 = operaciondibujo5;			
+				
+			}
+			else if (float.Parse(Resultado4) == 6)
+			{
+				
+				DibujoOperacion4 = operaciondibujo6;			
+				
+			}
+			else if (float.Parse(Resultado4) == 7)
+			{
+				
+				DibujoOperacion4 = operaciondibujo7;			
+				
+			}
+			else if (float.Parse(Resultado4) == 8)
+			{
+				
+				DibujoOperacion4 = operaciondibujo8;			
+			}
+			else if (float.Parse(Resultado4) == 9)
+			{
+				
+				DibujoOperacion4 = operaciondibujo9;			
+			}
+			else if (float.Parse(Resultado4) == 10)
+			{
+				
+				DibujoOperacion4 = operaciondibujo10;			
+				
+			}	
+		}
+					
+	}
+	
+	public void PasaraChequeo()
+	{
+		if (Application.loadedLevelName == "Calcula_multi" || Application.loadedLevelName == "Calcula_multi_reto")
+		{
+			ongui_multi.botonpulsado = btn_pulsado;
+			
+			if(btn_pulsado == 1)
+			{
+				
+				chequeo_multi.SetPulsado(float.Parse(Resultado1));
+				chequeo_multi.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_multi.SetPulsado(float.Parse(Resultado2));
+				chequeo_multi.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_multi.SetPulsado(float.Parse(Resultado3));
+				chequeo_multi.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_multi.SetPulsado(float.Parse(Resultado4));
+				chequeo_multi.CheckResultado();
+			}
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_divi" || Application.loadedLevelName == "Calcula_divi_reto")
+		{
+			ongui_divi.botonpulsado = btn_pulsado;
+			
+			if(btn_pulsado == 1)
+			{
+				
+				chequeo_divi.SetPulsado(float.Parse(Resultado1));
+				chequeo_divi.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_divi.SetPulsado(float.Parse(Resultado2));
+				chequeo_divi.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_divi.SetPulsado(float.Parse(Resultado3));
+				chequeo_divi.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_divi.SetPulsado(float.Parse(Resultado4));
+				chequeo_divi.CheckResultado();
+			}
+		}	
+		
+		else if (Application.loadedLevelName == "Calcula_sumas" || Application.loadedLevelName == "Calcula_sumas_reto")
+		{
+			ongui_suma.botonpulsado = btn_pulsado;
+			
+			if(btn_pulsado == 1)
+			{
+				chequeo_suma.SetPulsado(float.Parse(Resultado1));
+				chequeo_suma.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_suma.SetPulsado(float.Parse(Resultado2));
+				chequeo_suma.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_suma.SetPulsado(float.Parse(Resultado3));
+				chequeo_suma.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_suma.SetPulsado(float.Parse(Resultado4));
+				chequeo_suma.CheckResultado();
+			}
+		}
+		
+		
+		else if (Application.loadedLevelName == "Calcula_restas" || Application.loadedLevelName == "Calcula_restas_reto")
+		{
+			ongui_resta.botonpulsado = btn_pulsado;
+					
+			if(btn_pulsado == 1)
+			{
+				chequeo_resta.SetPulsado(float.Parse(Resultado1));
+				chequeo_resta.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_resta.SetPulsado(float.Parse(Resultado2));
+				chequeo_resta.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_resta.SetPulsado(float.Parse(Resultado3));
+				chequeo_resta.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_resta.SetPulsado(float.Parse(Resultado4));
+				chequeo_resta.CheckResultado();
+			}
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_identifica" || Application.loadedLevelName == "Calcula_identifica_reto")
+		{
+			ongui_identifica.botonpulsado = btn_pulsado;
+
+			if(btn_pulsado == 1)
+			{
+				chequeo_identifica.SetPulsado(float.Parse(Resultado1));
+				chequeo_identifica.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_identifica.SetPulsado(float.Parse(Resultado2));
+				chequeo_identifica.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_identifica.SetPulsado(float.Parse(Resultado3));
+				chequeo_identifica.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_identifica.SetPulsado(float.Parse(Resultado4));
+				chequeo_identifica.CheckResultado();
+			}
+		}
+		
+		else if (Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName == "Calcula_series_reto")
+		{
+			ongui_series.botonpulsado = btn_pulsado;
+			
+			if(btn_pulsado == 1)
+			{
+				chequeo_series.SetPulsado(float.Parse(Resultado1));
+				chequeo_series.CheckResultado();
+			}
+			else if(btn_pulsado == 2)
+			{
+				chequeo_series.SetPulsado(float.Parse(Resultado2));
+				chequeo_series.CheckResultado();
+			}
+			else if(btn_pulsado == 3)
+			{
+				chequeo_series.SetPulsado(float.Parse(Resultado3));
+				chequeo_series.CheckResultado();
+			}
+			else if(btn_pulsado == 4)
+			{
+				chequeo_series.SetPulsado(float.Parse(Resultado4));
+				chequeo_series.CheckResultado();
+			}
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class Revision_restaurarcompra : MonoBehaviour 
+{
+
+	void Start ()
+	{
+	}
+
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class Atras_gameplay : MonoBehaviour {
+	
+	public GameObject hud_gameobject;
+	public hud hud_script;
+	
+	void Start () {				
+		hud_gameobject = GameObject.Find("hud");
+		hud_script = hud_gameobject.GetComponent<hud>();
+	}
+	
+	// Update is called once per frame
+	void Update () {		
+		if (Input.GetKeyDown (KeyCode.Escape)) 
+		{
+			if(!hud_script.Pause){
+				hud_script.Pause = true;
+			}else{
+				hud_script.PauseOff();
+			}
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using Soomla;
+using Soomla.Store;
+
+public class FullVersion : MonoBehaviour {
+
+	void Awake()
+	{
+		PlayerPrefs.SetString("FullVersion","true");
+	}
+}

@@ -1,0 +1,60 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class btn_scenesiguiente_mates : MonoBehaviour {
+
+	public Material UnlockedMaterial;
+	public Material lockedMaterial;
+	public string scenetoload;
+	
+	public int stage;
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		
+		if (Input.GetMouseButtonDown(0)) {
+			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition); 	
+			RaycastHit hit = new RaycastHit ();
+			
+			if (GetComponent<Collider> ().Raycast (ray, out hit, 1000.0f)) {	
+				
+				
+				Debug.Log ("Hit detected on object " + this.name + " at point " + hit.point);
+				
+				GetComponent<Renderer>().material = UnlockedMaterial;
+
+				stage = Singleton.GetInstance().FaseActual;
+
+				//Si hemos pasado el nivel 12 y hemos ido a zona mates, hemos de mostrar la lista de niveles
+				if (Singleton.GetInstance().OnZonaMates==true){
+					scenetoload="stage_mates";
+					Application.LoadLevel(scenetoload);
+				}else if(stage>=1 && stage <=8){
+					scenetoload="stage1";
+					Application.LoadLevel(scenetoload);
+					StartCoroutine(Btn_volver());
+				}else {
+					
+					Application.LoadLevel("menu");
+				}
+			}
+		}
+		
+		
+		
+	}
+	
+	IEnumerator Btn_volver(){
+		yield return new WaitForSeconds(0.2f);
+		GetComponent<Renderer>().material = lockedMaterial;
+		
+	}
+
+}

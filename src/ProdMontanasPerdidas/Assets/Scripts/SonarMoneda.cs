@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SonarMoneda : MonoBehaviour {
+
+	public void SonarClin(){
+		GetComponent<AudioSource> ().Play ();
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Sonar_bomba : MonoBehaviour {
+	public void SonarClin(){
+		GetComponent<AudioSource> ().Play ();
+	}
+}

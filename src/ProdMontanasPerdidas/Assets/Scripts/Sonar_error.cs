@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Sonar_error : MonoBehaviour {
+	public void SonarClin(){
+		GetComponent<AudioSource> ().Play ();
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Timescale : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		Time.timeScale = 1;
+	}
+}
