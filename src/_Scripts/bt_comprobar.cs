@@ -8,14 +8,14 @@ public class bt_comprobar : MonoBehaviour {
     public GameObject Ia_gameobject;
     public Script_IA_interfaz Ia_interfaz;
 
-	public palpito1 script_palpito1;
+	public palpito script_palpito1;
 
     void Start()
     {
         Ia_gameobject = GameObject.Find("IA_interfaz");
         Ia_interfaz = Ia_gameobject.GetComponent<Script_IA_interfaz>();
         
-        script_palpito1 = GetComponent<palpito1>();
+        script_palpito1 = GetComponent<palpito>();
     }
 
 

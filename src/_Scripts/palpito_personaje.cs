@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public class palpito_personaje : MonoBehaviour 
+public class palpito : MonoBehaviour 
 {
 	
 	public GameObject target;

@@ -8,7 +8,7 @@ public class temporizador_inactividad : MonoBehaviour
     public palpito script_palpito;
     public GameObject IA_interfaz;
     public Script_IA_interfaz script_interfaz;
-    public palpito1 script_palpito1;
+    public palpito script_palpito1;
     public GameObject bt_quitar;
     public float tiempoinicial;
     public float tiempoinicial2;
@@ -24,7 +24,7 @@ public class temporizador_inactividad : MonoBehaviour
         script_animation_dedo = mano.GetComponent<Animation_dedo>();
         script_interfaz = IA_interfaz.GetComponent<Script_IA_interfaz>();
         script_palpito = candado.GetComponent<palpito>();
-        script_palpito1 = bt_quitar.GetComponent<palpito1>();
+        script_palpito1 = bt_quitar.GetComponent<palpito>();
 
         tiempoinicial = Time.time;
         tiempoinicial2 = Time.time;

@@ -7,13 +7,13 @@ public class bt_comprobar_sumacuenta : MonoBehaviour
     public Material lockedMaterial;
     public GameObject Ia_gameobject;//va a buscar la interfaz
     public Script_IA_interfaz_sumacuenta Ia_interfaz; //script de la interfaz
-    public palpito1 script_palpito1;
+    public palpito script_palpito1;
 
     // Use this for initialization
     void Start () {
         Ia_gameobject = GameObject.Find("IA_interfaz");// va a buscar la interfaz
         Ia_interfaz = Ia_gameobject.GetComponent<Script_IA_interfaz_sumacuenta>();// entra en el script de la interfaz
-        script_palpito1 = GetComponent<palpito1>();
+        script_palpito1 = GetComponent<palpito>();
     }
 	
 	// Update is called once per frame

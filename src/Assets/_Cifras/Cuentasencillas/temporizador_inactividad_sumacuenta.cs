@@ -8,7 +8,7 @@ public class temporizador_inactividad_sumacuenta : MonoBehaviour
     public palpito script_palpito;
     public GameObject IA_interfaz;
     public Script_IA_interfaz_sumacuenta script_interfaz;
-    public palpito1 script_palpito1;
+    public palpito script_palpito1;
     public GameObject bt_quitar;
     private float contadorsegundos = 5f;
     public float tiempoinicial, tiempoinicial2, tiempoinicial3;
@@ -21,7 +21,7 @@ public class temporizador_inactividad_sumacuenta : MonoBehaviour
         script_animation_dedo = mano.GetComponent<Animation_dedo>();
         script_interfaz = IA_interfaz.GetComponent<Script_IA_interfaz_sumacuenta>();
         script_palpito = candado.GetComponent<palpito>();
-        script_palpito1 = bt_quitar.GetComponent<palpito1>();
+        script_palpito1 = bt_quitar.GetComponent<palpito>();
         tiempoinicial = Time.time;
         tiempoinicial2 = Time.time;
         if (PlayerPrefs.HasKey("iniciado_contar"))
