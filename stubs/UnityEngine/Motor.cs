@@ -94,6 +94,7 @@ namespace UnityEngine
 				Time.frameCount++;
 				if (escenaPedida != null && !terminar) CambiarEscena();
 			}
+			foreach (GameObject go in objetos.ToList()) if (go.transform.parent == null && go.activeInHierarchy) Apagar(go);
 			PlayerPrefs.Save();
 			return 0;
 		}
@@ -182,7 +183,7 @@ namespace UnityEngine
 			string nombre = escenaPedida;
 			escenaPedida = null;
 			foreach (GameObject go in objetos.ToList())
-				if (!Persistente(go)) { go.activo = false; DestruirYa(go); }
+				if (!Persistente(go)) { if (go.activeInHierarchy) Apagar(go); go.activo = false; DestruirYa(go); }
 			rutinas.RemoveAll(r => r.dueno == null);
 			programas.RemoveAll(p => p.dueno == null);
 			Escena escena = BuscarEscena(nombre);
@@ -390,6 +391,7 @@ namespace UnityEngine
 		static void Asignar(Component c, string campo, string texto)
 		{
 			FieldInfo f = c.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (f == null && campo == "enabled" && c is Behaviour) { ((Behaviour)c).enabled = bool.Parse(texto); return; }
 			if (f == null) throw new ArgumentException("no field " + c.GetType().Name + "." + campo);
 			Type t = f.FieldType;
 			object valor;

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class animation_Todidentifica : MonoBehaviour {
+
+	public float velocidad = 4f;
+
+	void Update () {
+		transform.Translate (velocidad * Time.deltaTime, 0, 0);
+	}
+}
