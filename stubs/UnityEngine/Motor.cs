@@ -531,7 +531,7 @@ namespace UnityEngine
 					GameObject objeto = null;
 					En(c, () =>
 					{
-						objeto = Buscar(dato);
+						objeto = Tocable(dato);
 						if (objeto == null || objeto.destruido) { Escribir(e.Tipo + " " + dato + ": no such object on the screen"); objeto = null; return; }
 						Tocado = objeto;
 						Pulsar(EnPantalla(objeto));
@@ -573,13 +573,19 @@ namespace UnityEngine
 				case "hit":
 					En(c, () =>
 					{
-						GameObject a = Buscar(e.Datos[0]), b = Buscar(e.Datos[1]);
+						GameObject a = Tocable(e.Datos[0]), b = Tocable(e.Datos[1]);
 						if (a == null || b == null) { Escribir("hit " + e.Datos[0] + " " + e.Datos[1] + ": no such object on the screen"); return; }
 						Chocar(a, b);
 						if (!a.destruido && !b.destruido) Chocar(b, a);
 					});
 					break;
 			}
+		}
+
+		// Unity sends mouse events and triggers only to an object whose collider is on: of several of one name, that one.
+		static GameObject Tocable(string nombre)
+		{
+			return objetos.FirstOrDefault(go => !go.destruido && go.activeInHierarchy && go.name == nombre && go.componentes.OfType<Collider>().All(c => c.enabled)) ?? Buscar(nombre);
 		}
 
 		static void Chocar(GameObject a, GameObject b)
