@@ -14,6 +14,7 @@ public class Animation_dedo : MonoBehaviour {
 	void Update () {
 		if (moverdedo)
 		{
+			GetComponent<Renderer>().enabled = true;
 			transform.position = posinicial + Vector3.right * Mathf.Sin(Time.time * velocidad) * distancia;
 		}
 	}
