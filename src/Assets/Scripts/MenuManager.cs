@@ -58,6 +58,14 @@ public class MenuManager : MonoBehaviour
 		{
 			Application.Quit();
 		}
+		else if (entrada.Length == 1 && char.IsDigit(entrada[0]))
+		{
+			_cifraEdad(entrada);
+		}
+		else if (entrada == "borraredad")
+		{
+			_cifraEdad(null);
+		}
 		else
 		{
 			return false;
@@ -106,5 +114,20 @@ public class MenuManager : MonoBehaviour
 			Jugadores[i].AvisoBorrar.SetActive(i == slot - 1);
 		}
 		print (gameObject.name + ": aviso borrar " + (slot > 0 ? "slot " + slot : "cerrado"));
+	}
+
+	// las cifras de la edad las toma Script_edadintroducida; GUI_introduce lee la edad al pulsar play
+	private void _cifraEdad(string cifra)
+	{
+		Script_edadintroducida campo = FindObjectOfType<Script_edadintroducida>();
+		if (cifra == null)
+		{
+			campo.BorrarDigito();
+		}
+		else
+		{
+			campo.AnadirDigito(cifra);
+		}
+		FindObjectOfType<GUI_introduce>().edad = campo.EdadAIntroducir.Trim();
 	}
 }
