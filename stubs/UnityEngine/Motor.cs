@@ -362,7 +362,7 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
-					if (f.GetValue(mb) != null || f.FieldType.IsValueType) continue;
+					if (f.GetValue(mb) != null || f.FieldType.IsValueType || vacios.Contains(Tuple.Create((Component)mb, f.Name))) continue;
 					object valor = Relleno(f.FieldType, f.Name, mb.gameObject);
 					if (valor != null) f.SetValue(mb, valor);
 				}
@@ -388,11 +388,15 @@ namespace UnityEngine
 			return null;
 		}
 
+		// A field that the scene set to null (f=null) stays empty: the lost scene left it unset.
+		static readonly HashSet<Tuple<Component, string>> vacios = new HashSet<Tuple<Component, string>>();
+
 		static void Asignar(Component c, string campo, string texto)
 		{
 			FieldInfo f = c.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (f == null && campo == "enabled" && c is Behaviour) { ((Behaviour)c).enabled = bool.Parse(texto); return; }
 			if (f == null) throw new ArgumentException("no field " + c.GetType().Name + "." + campo);
+			if (texto == "null") { vacios.Add(Tuple.Create(c, f.Name)); return; }
 			Type t = f.FieldType;
 			object valor;
 			if (t == typeof(string)) valor = texto;
