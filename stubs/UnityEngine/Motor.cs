@@ -353,8 +353,8 @@ namespace UnityEngine
 
 		// ---------------------------------------------------------------- what the scene files held
 
-		// A public or [SerializeField] field still null at Awake: a script is the scene's one instance (none: it stays
-		// null, as Unity leaves a field that the scene did not set); a GameObject or an engine component is the scene's object named
+		// A public or [SerializeField] field still null at Awake: a script is the scene's one instance (added to the
+		// field's own object when the scene has none); a GameObject or an engine component is the scene's object named
 		// like the field (made blank when absent); an asset is a blank placeholder named after the field.
 		static void Rellenar(MonoBehaviour mb)
 		{
@@ -375,7 +375,7 @@ namespace UnityEngine
 			if (typeof(MonoBehaviour).IsAssignableFrom(t))
 			{
 				Object hallado = objetos.SelectMany(go => go.componentes).FirstOrDefault(c => t.IsInstanceOfType(c));
-				return hallado;
+				return hallado ?? (t.IsAbstract ? null : propio.AddComponent(t));
 			}
 			if (t == typeof(GameObject)) return BuscarCualquiera(nombre) ?? new GameObject(nombre);
 			if (typeof(Component).IsAssignableFrom(t)) return (BuscarCualquiera(nombre) ?? new GameObject(nombre)).GetComponent(t);
