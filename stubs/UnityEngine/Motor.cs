@@ -101,7 +101,7 @@ namespace UnityEngine
 
 		static void Reiniciar()
 		{
-			objetos.Clear(); rutinas.Clear(); programas.Clear(); destrucciones.Clear(); pasos.Clear();
+			objetos.Clear(); vacios.Clear(); rutinas.Clear(); programas.Clear(); destrucciones.Clear(); pasos.Clear();
 			guiAnterior = new List<GUI.Elemento>();
 			escenaActual = null; escenaPedida = null; operacionRetenida = null; terminar = false; Tocado = null;
 			Time.time = 0; Time.realtimeSinceStartup = 0; Time.timeScale = 1f; Time.frameCount = 0; inicioEscena = 0;
@@ -356,12 +356,16 @@ namespace UnityEngine
 		// A public or [SerializeField] field still null at Awake: a script is the scene's one instance (added to the
 		// field's own object when the scene has none); a GameObject or an engine component is the scene's object named
 		// like the field (made blank when absent); an asset is a blank placeholder named after the field.
+		// A field that the scene list sets to null (Script(f=null)) was left empty in the scene and stays so.
+		static readonly HashSet<Tuple<Component, FieldInfo>> vacios = new HashSet<Tuple<Component, FieldInfo>>();
+
 		static void Rellenar(MonoBehaviour mb)
 		{
 			for (Type t = mb.GetType(); t != null && !EsDelMotor(t); t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
+					if (vacios.Contains(Tuple.Create((Component)mb, f))) continue;
 					if (f.GetValue(mb) != null || f.FieldType.IsValueType) continue;
 					object valor = Relleno(f.FieldType, f.Name, mb.gameObject);
 					if (valor != null) f.SetValue(mb, valor);
@@ -395,6 +399,7 @@ namespace UnityEngine
 			if (f == null) throw new ArgumentException("no field " + c.GetType().Name + "." + campo);
 			Type t = f.FieldType;
 			object valor;
+			if (texto == "null" && !t.IsValueType) { vacios.Add(Tuple.Create(c, f)); f.SetValue(c, null); return; }
 			if (t == typeof(string)) valor = texto;
 			else if (t.IsEnum) valor = Enum.Parse(t, texto);
 			else if (t.IsPrimitive) valor = Convert.ChangeType(texto, t, System.Globalization.CultureInfo.InvariantCulture);
