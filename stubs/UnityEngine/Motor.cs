@@ -336,8 +336,17 @@ namespace UnityEngine
 
 		internal static GameObject Clonar(GameObject original)
 		{
-			GameObject copia = new GameObject(original.name + "(Clone)") { tag = original.tag };
 			construyendo = true;
+			GameObject copia = Copiar(original, original.name + "(Clone)");
+			construyendo = false;
+			Despertar(copia);
+			return copia;
+		}
+
+		// The object, its scripts and its children, as Unity's Instantiate copies a whole hierarchy.
+		static GameObject Copiar(GameObject original, string nombre)
+		{
+			GameObject copia = new GameObject(nombre) { tag = original.tag };
 			foreach (Component c in original.componentes.Where(c => !(c is Transform)))
 			{
 				Component nuevo = copia.AddComponent(c.GetType());
@@ -345,9 +354,14 @@ namespace UnityEngine
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 						if (f.DeclaringType.Assembly != typeof(Motor).Assembly) f.SetValue(nuevo, f.GetValue(c));
 			}
-			construyendo = false;
 			copia.transform.localScale = original.transform.localScale;
-			Despertar(copia);
+			foreach (Transform h in original.transform)
+			{
+				GameObject hijo = Copiar(h.gameObject, h.name);
+				hijo.activo = h.gameObject.activo;
+				hijo.transform.parent = copia.transform;
+				hijo.transform.localPosition = h.localPosition;
+			}
 			return copia;
 		}
 
