@@ -956,7 +956,7 @@ public class Tap_screen : MonoBehaviour {
 							}
 							if(((gameObject).name) == "screen20" && tocado20==true && (Time.time- tiempoinicial)<MaxiTime){
 								
-								if(PlayerPrefs.GetString("antiguousuario")=="true" || PlayerPrefs.GetString("FullVersion")=="true"){
+								if(PlayerPrefs.GetString("usuarioantiguo")=="true" || PlayerPrefs.GetString("FullVersion")=="true"){
 									if(Activado=="activado"){
 										Singleton.GetInstance().SetNivelReal(nivelreal);
 										Singleton.GetInstance().SetNivelActual(nivel);

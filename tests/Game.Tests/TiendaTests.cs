@@ -1,0 +1,73 @@
+using Prime31;
+using Xunit;
+
+public class TiendaTests
+{
+	// From the wheel to the fourth stage, whose levels 19 to 24 ask to rate or to buy.
+	static readonly string[] CuartaParte = { "--scene", "menu", "--at", "0.1", "--key", "RightArrow", "--at", "0.2", "--key", "RightArrow", "--at", "0.3", "--key", "RightArrow", "--at", "0.5", "--tap", "Planeta" };
+
+	static string[] Y(string[] a, params string[] b)
+	{
+		string[] todos = new string[a.Length + b.Length];
+		a.CopyTo(todos, 0);
+		b.CopyTo(todos, a.Length);
+		return todos;
+	}
+
+	[Fact]
+	public void UnpaidTheLevelStaysLockedBehindTheBuyPanelWithBillingsPrice()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar(Y(CuartaParte, "--seconds", "6", "--at", "3", "--tap", "screen21", "--at", "4", "--tap", "screen21"));
+			Assert.Contains("text TextoStage: Cuarta parte", p);
+			Assert.Contains("3.03 on Pantalla_comprar", p);
+			Assert.Contains("    label 0,99 €", p);
+			Assert.DoesNotContain("load nivel1_21", p);
+			Assert.DoesNotContain("prefs FullVersion", p);
+		}
+	}
+
+	[Fact]
+	public void AnOldUserIsNotAskedToBuyLevel20ButItKeepsItsStarLock()
+	{
+		using (Juego j = new Juego())
+		{
+			j.Poner("usuarioantiguo", "true");
+			string p = j.Jugar(Y(CuartaParte, "--seconds", "4", "--at", "3", "--tap", "screen20"));
+			Assert.DoesNotContain("on Pantalla_comprar", p);
+			Assert.Contains("3.03 animate Main Camera: Nivelbloqueado", p);
+		}
+	}
+
+	[Fact]
+	public void AnOwnedPurchaseSetsFullVersionReloadsAndOpensTheGame()
+	{
+		using (Juego j = new Juego())
+		{
+			j.Poner("FullVersion", "false");
+			GoogleIAB.PonerCompradoParaPruebas("premium");
+			try
+			{
+				string p = j.Jugar("--scene", "stage_mates", "--seconds", "4", "--at", "0.5", "--tap", "sumas", "--at", "1.5", "--tap", "sumas");
+				Assert.Contains("0.50 prefs FullVersion = true", p);
+				Assert.Contains("0.50 load stage_mates", p);
+				Assert.Contains("2.90 load calcula_sumas", p);
+			}
+			finally { GoogleIAB.PonerCompradoParaPruebas(null); }
+		}
+	}
+
+	[Fact]
+	public void TheRatePanelOpensForAnUnratedPlayerAndNoClosesIt()
+	{
+		using (Juego j = new Juego())
+		{
+			j.Poner("usuarioantiguo", "false");
+			string p = j.Jugar(Y(CuartaParte, "--seconds", "5", "--at", "3", "--tap", "screen19", "--at", "4", "--tap", "bt_valorar_no"));
+			Assert.Contains("3.03 on Pantalla_valorar", p);
+			Assert.Contains("4.20 off Pantalla_valorar", p);
+			Assert.DoesNotContain("load nivel1_19", p);
+		}
+	}
+}
