@@ -40,6 +40,18 @@ public class NivelesTests
 	}
 
 	[Fact]
+	public void TheChallengesStayShutWithoutStarsAndBackGoesToTheWheel()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "stagereto", "--seconds", "3", "--at", "0.5", "--tap", "screen25", "--at", "0.8", "--tap", "screen26",
+				"--at", "1", "--tap", "btn_sumasreto", "--at", "1.2", "--button", "estilo_volver");
+			Assert.DoesNotContain("_reto", p);
+			Assert.Contains("2.60 load menu", p);
+		}
+	}
+
+	[Fact]
 	public void AWonLastLevelSavedInPrefsShowsTheStageFinishedOnceAndOpensTheNextStage()
 	{
 		using (Juego j = new Juego())
