@@ -213,6 +213,7 @@ namespace UnityEngine
 			construyendo = true;
 			try
 			{
+				List<Action> campos = new List<Action>();
 				foreach (ObjetoEscena o in escena.Objetos)
 				{
 					GameObject go = new GameObject(o.Nombre) { activo = !o.Inactivo };
@@ -226,9 +227,11 @@ namespace UnityEngine
 						if (t == null) throw new ArgumentException("scene " + escena.Nombre + ": no script named " + c.Key);
 						Component comp = go.GetComponent(t);
 						if (comp == null || comp.gameObject != go) comp = go.AddComponent(t);
-						foreach (KeyValuePair<string, string> campo in c.Value) Asignar(comp, campo.Key, campo.Value);
+						foreach (KeyValuePair<string, string> campo in c.Value) campos.Add(() => Asignar(comp, campo.Key, campo.Value));
 					}
 				}
+				// As in Unity, a field may name an object listed further down.
+				foreach (Action asignar in campos) asignar();
 				foreach (GameObject go in nuevos.ToList())
 					foreach (MonoBehaviour mb in go.componentes.OfType<MonoBehaviour>().ToList()) Rellenar(mb);
 			}
