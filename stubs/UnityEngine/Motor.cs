@@ -395,6 +395,7 @@ namespace UnityEngine
 		{
 			FieldInfo f = c.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (f == null && campo == "enabled" && c is Behaviour) { ((Behaviour)c).enabled = bool.Parse(texto); return; }
+			if (f == null && campo == "enabled" && c is Renderer) { ((Renderer)c).enabled = bool.Parse(texto); return; }
 			if (f == null) throw new ArgumentException("no field " + c.GetType().Name + "." + campo);
 			Type t = f.FieldType;
 			object valor;
