@@ -47,7 +47,7 @@ public class RunnerTests
 	}
 
 	[Fact]
-	public void StompingMonstersScoresAndTheScoreGivesThePencilsAndStars()
+	public void StompingMonstersScoresAndTheScoreGivesThePencils()
 	{
 		using (Juego j = new Juego())
 		{
@@ -169,6 +169,36 @@ public class RunnerTests
 			Assert.DoesNotContain("on _elemento5", p);
 			Assert.Contains("0.00 show TextoGameplay5", p);
 			Assert.Contains("6.50 on WinAnime", p);
+		}
+	}
+
+	[Fact]
+	public void AWallBouncesTodAndALowWallNotWhenHeCrouches()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "9", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "Pared", "--at", "6", "--swipe", "down", "--at", "6.3", "--hit", "Tod", "ParedBaja",
+				"--at", "7.5", "--hit", "Tod", "ParedBaja");
+			Assert.Contains("5.00 log Tod: REBOTAR", p);
+			Assert.Contains("5.40 log Tod: RUN", p);
+			Assert.DoesNotContain("REBOTAR", p.Substring(p.IndexOf("6.03 log Tod: AGACHAR"), p.IndexOf("7.50") - p.IndexOf("6.03 log Tod: AGACHAR")));
+			Assert.Contains("7.50 log Tod: REBOTAR", p);
+		}
+	}
+
+	[Fact]
+	public void EightThrowsTodFlyingAndAPortalTakesHimAcross()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "12", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "Eight", "--at", "6.5", "--hit", "Tod", "Portal");
+			Assert.Contains("5.00 log Tod: VOLAR", p);
+			Assert.Contains("6.00 log Tod: RUN", p);
+			Assert.Contains("6.50 hide Tod", p);
+			Assert.Contains("6.50 show Tob_hundido", p);
+			Assert.Contains("12.00 show Tod", p);
 		}
 	}
 }
