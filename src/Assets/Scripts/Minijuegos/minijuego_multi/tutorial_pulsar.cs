@@ -6,7 +6,7 @@ public class tutorial_pulsar : MonoBehaviour {
 	void Start ()
 	{
 
-		if(PlayerPrefs.HasKey("multiIniciado")){
+		if(!PlayerPrefs.HasKey("multiIniciado")){
 			Time.timeScale = 0.2f;
 			dedo.SetActive(true);
 		}
