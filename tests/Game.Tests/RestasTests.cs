@@ -62,4 +62,20 @@ public class RestasTests
 			Assert.StartsWith("9.43", nivel[0]);
 		}
 	}
+
+	[Fact]
+	public void TheWonLevelIsReadBackByTheNextRunThroughTheMainMenuAndThePracticeZone()
+	{
+		using (Juego j = new Juego())
+		{
+			j.Jugar("--scene", "calcula_restas", "--seed", "1", "--seconds", "36",
+				"--at", "3.5", "--button", "18", "--at", "9", "--button", "10", "--at", "14.5", "--button", "3",
+				"--at", "20", "--button", "24", "--at", "25.5", "--button", "2", "--at", "31", "--button", "18");
+			j.Poner("one_edad", "7");
+			j.Poner("ultimoslot", "1");
+			string p = j.Jugar("--seed", "1", "--seconds", "50", "--at", "44", "--tap", "btn_play", "--at", "45", "--tap", "btn_zonamates", "--at", "48", "--tap", "restas");
+			Assert.Contains("49.40 scene Calcula_restas", p);
+			Assert.Contains("49.43 log numero de botones2", p);
+		}
+	}
 }
