@@ -83,7 +83,12 @@ namespace UnityEngine
 			PlayerPrefs.Cargar(prefs);
 			Escena escena = primera == null ? Escenas.FirstOrDefault() : BuscarEscena(primera);
 			if (escena == null) { Salida.WriteLine("no scene named " + primera + " in the scene list"); return 2; }
-			foreach (Evento e in eventos) Preparar(e);
+			try { foreach (Evento e in eventos) Preparar(e); }
+			catch (Exception e) when (e is FormatException || e is ArgumentException || e is IndexOutOfRangeException)
+			{
+				Salida.WriteLine("an event is not understood: " + e.Message);
+				return 2;
+			}
 			IniciarEscena(escena, false);
 			int total = (int)Math.Round(segundos / Time.Paso);
 			for (cuadro = 0; cuadro <= total && !terminar; cuadro++)
@@ -535,7 +540,8 @@ namespace UnityEngine
 			switch (e.Tipo)
 			{
 				case "click":
-					En(c, () => Pulsar(Punto(dato)));
+					Vector2 punto = Punto(dato);
+					En(c, () => Pulsar(punto));
 					En(c + 1, Soltar);
 					break;
 				case "button":

@@ -48,6 +48,9 @@ public class ArranqueTests
 			Assert.Equal("no scene named nowhere in the scene list", j.Pantalla.Trim());
 			j.Jugar("--seconds", "x");
 			Assert.Equal("not a number: x", j.Pantalla.Trim());
+			j.Jugar("--key", "Foo");
+			Assert.Equal(2, j.Codigo);
+			Assert.Single(j.Pantalla.Trim().Split('\n'));
 		}
 	}
 }
