@@ -11,7 +11,8 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public static SystemLanguage systemLanguage = SystemLanguage.Spanish;
+		// The device's language: the setting SYSTEM_LANGUAGE (English, Spanish, ...), else Spanish.
+		public static SystemLanguage systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), Environment.GetEnvironmentVariable("SYSTEM_LANGUAGE") ?? "Spanish", true);
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 		public static bool isEditor { get { return false; } }
 		public static int targetFrameRate = 30;
