@@ -106,7 +106,7 @@ namespace UnityEngine
 
 		static void Reiniciar()
 		{
-			objetos.Clear(); rutinas.Clear(); programas.Clear(); destrucciones.Clear(); pasos.Clear();
+			objetos.Clear(); rutinas.Clear(); programas.Clear(); destrucciones.Clear(); pasos.Clear(); vacios.Clear();
 			guiAnterior = new List<GUI.Elemento>();
 			escenaActual = null; escenaPedida = null; operacionRetenida = null; terminar = false; Tocado = null;
 			Time.time = 0; Time.realtimeSinceStartup = 0; Time.timeScale = 1f; Time.frameCount = 0; inicioEscena = 0;
