@@ -201,4 +201,85 @@ public class RunnerTests
 			Assert.Contains("12.00 show Tod", p);
 		}
 	}
+
+	// The level's tutorial: its first trigger slows the game (a jump lasts longer) and shows the help, only the first
+	// time; the next trigger hides it and gives the normal speed back; Tod passing the arrows takes them away.
+	[Fact]
+	public void TheTutorialSlowsTheGameOnceUntilItsEndTrigger()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "9", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "tutorial", "--at", "5.5", "--swipe", "up", "--at", "7", "--hit", "Tod", "QuitarTuto",
+				"--at", "7.5", "--swipe", "up", "--at", "8.5", "--hit", "Tod", "QuitarFlechas");
+			Assert.Contains("5.00 on Ayuda1", p);
+			Assert.Contains("5.53 log Tod: JUMP", p);
+			Assert.DoesNotContain("Tod: RUN", p.Substring(p.IndexOf("5.53 log Tod: JUMP"), p.IndexOf("7.00 off Ayuda1") - p.IndexOf("5.53 log Tod: JUMP")));
+			Assert.Contains("7.53 log Tod: JUMP", p);
+			Assert.Contains("8.23 log Tod: RUN", p);
+			Assert.Contains("8.50 off flecha3", p);
+			p = j.Jugar("--scene", "nivel1_1", "--seconds", "6", "--at", "4.2", "--hit", "Tod", "Go", "--at", "5", "--hit", "Tod", "tutorial");
+			Assert.DoesNotContain("Ayuda1", p);
+		}
+	}
+
+	[Fact]
+	public void TheJumpTutorialAlmostStopsTheGameAndResumesItByItself()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "17", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "tutojumptoone");
+			Assert.Contains("5.00 on AyudaSalto", p);
+			Assert.Contains("15.00 off AyudaSalto", p);
+		}
+	}
+
+	[Fact]
+	public void PastTheNoJumpMarkSwipesAndKeysDoNothing()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "7", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "NoSalto", "--at", "5.5", "--swipe", "up", "--at", "6", "--key", "A");
+			Assert.DoesNotContain("Tod: JUMP", p);
+		}
+	}
+
+	[Fact]
+	public void TheIceWallKillsTod()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "7", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "ParedHielo");
+			Assert.Contains("5.00 log Tod: MORIR", p);
+			Assert.Contains("6.00 on LoseAnime", p);
+		}
+	}
+
+	[Fact]
+	public void ThreeThrowsTodFlyingForItsTimeThenHeRunsAgain()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "7", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "ReboteThree");
+			Assert.Contains("5.00 log Tod: VOLAR", p);
+			Assert.Contains("6.00 log Tod: RUN", p);
+		}
+	}
+
+	[Fact]
+	public void TheFireButtonAndTheBombIndicatorShowOnlyWithAmmunition()
+	{
+		using (Juego j = new Juego())
+		{
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "6", "--at", "5", "--hit", "Tod", "Municion1");
+			Assert.Contains("0.00 hide disparo", p);
+			Assert.Contains("0.00 material indicador_bomba: no", p);
+			Assert.Contains("5.00 show disparo", p);
+			Assert.Contains("5.00 material indicador_bomba: yes", p);
+		}
+	}
 }
