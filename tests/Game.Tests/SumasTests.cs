@@ -76,4 +76,20 @@ public class SumasTests
 			Assert.DoesNotContain("FeedbackWin", p);
 		}
 	}
+
+	[Fact]
+	public void APracticeZoneWinHidesThePencilsThatALevelWinKeeps()
+	{
+		using (Juego j = new Juego())
+		{
+			const string Respuestas = "--at 6.1 --button 2 --at 11.2 --button 4 --at 16.3 --button 2 --at 21.4 --button 3";
+			string p = j.Jugar(Args("stage1", 25, "--at 0.5 --tap sumas " + Respuestas));
+			Assert.Contains("23.20 on lapiz3", p);
+			Assert.DoesNotContain("off lapiz", p);
+			j.Poner("FullVersion", "true");
+			p = j.Jugar(Args("stage_mates", 25, "--at 0.5 --tap sumas " + Respuestas));
+			Assert.Contains("23.20 on lapiz3", p);
+			Assert.Contains("23.23 off lapiz3", p);
+		}
+	}
 }
