@@ -223,7 +223,7 @@ namespace UnityEngine
 				{
 					GameObject go = new GameObject(o.Nombre) { activo = !o.Inactivo };
 					if (o.Etiqueta != null) go.tag = o.Etiqueta;
-					if (o.Padre != null) go.transform.parent = Nuevos(nuevos).FirstOrDefault(p => p.name == o.Padre)?.transform;
+					if (o.Padre != null) go.transform.parent = nuevos.FirstOrDefault(p => p.name == o.Padre)?.transform;
 					go.transform.position = o.Posicion;
 					nuevos.Add(go);
 					foreach (KeyValuePair<string, Dictionary<string, string>> c in o.Componentes)
@@ -244,8 +244,6 @@ namespace UnityEngine
 			foreach (GameObject go in objetos.ToList()) if (go.transform.parent == null && go.activeInHierarchy && !go.persistente) Despertar(go);
 			if (cargada) foreach (MonoBehaviour mb in Activos()) Mensaje(mb, "OnLevelWasLoaded", Escenas.IndexOf(escena));
 		}
-
-		static IEnumerable<GameObject> Nuevos(List<GameObject> nuevos) { return nuevos; }
 
 		// ---------------------------------------------------------------- objects
 
