@@ -7,15 +7,11 @@ using System.IO;
 namespace UnityEngine
 {
 	public enum SystemLanguage { English, Spanish, French, German, Italian, Portuguese, Chinese, Japanese, Unknown }
-	public enum RuntimePlatform { Android, IPhonePlayer, WindowsEditor, OSXEditor, LinuxPlayer }
 
 	public static class Application
 	{
 		// The device's language: the setting SYSTEM_LANGUAGE (English, Spanish, ...), else Spanish.
 		public static SystemLanguage systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), Environment.GetEnvironmentVariable("SYSTEM_LANGUAGE") ?? "Spanish", true);
-		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
-		public static bool isEditor { get { return false; } }
-		public static int targetFrameRate = 30;
 		public static string loadedLevelName { get { return Motor.escenaActual == null ? "" : Motor.escenaActual.Nombre; } }
 		public static int loadedLevel { get { return Motor.escenaActual == null ? -1 : Motor.Escenas.IndexOf(Motor.escenaActual); } }
 		public static void LoadLevel(string nombre) { Motor.PedirEscena(nombre, null); }
@@ -24,7 +20,6 @@ namespace UnityEngine
 			if (indice < 0 || indice >= Motor.Escenas.Count) Motor.PedirEscena("#" + indice, null);
 			else Motor.PedirEscena(Motor.Escenas[indice].Nombre, null);
 		}
-		public static void OpenURL(string url) { Motor.Escribir("open " + url); }
 		public static void Quit() { Motor.Escribir("quit"); Motor.terminar = true; }
 	}
 
@@ -32,15 +27,13 @@ namespace UnityEngine
 	{
 		internal string escena;
 		bool _permitir = true;
-		public bool isDone { get; internal set; }
-		public float progress { get { return isDone ? 1f : 0.9f; } }
 		public bool allowSceneActivation
 		{
 			get { return _permitir; }
 			set
 			{
 				_permitir = value;
-				if (value && !isDone) Motor.PedirEscena(escena, this, true);
+				if (value) Motor.PedirEscena(escena, this, true);
 				else if (!value) Motor.Retener(this);
 			}
 		}
@@ -93,7 +86,6 @@ namespace UnityEngine
 			sucio = true;
 		}
 		public static void SetInt(string clave, int valor) { Poner(clave, valor.ToString(CultureInfo.InvariantCulture), "0"); }
-		public static void SetFloat(string clave, float valor) { Poner(clave, valor.ToString(CultureInfo.InvariantCulture), "0"); }
 		public static void SetString(string clave, string valor) { Poner(clave, valor ?? "", ""); }
 		public static int GetInt(string clave) { return GetInt(clave, 0); }
 		public static int GetInt(string clave, int porDefecto)
@@ -101,13 +93,6 @@ namespace UnityEngine
 			string v;
 			int i;
 			return valores.TryGetValue(clave, out v) && int.TryParse(v, NumberStyles.Integer, CultureInfo.InvariantCulture, out i) ? i : porDefecto;
-		}
-		public static float GetFloat(string clave) { return GetFloat(clave, 0f); }
-		public static float GetFloat(string clave, float porDefecto)
-		{
-			string v;
-			float f;
-			return valores.TryGetValue(clave, out v) && float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out f) ? f : porDefecto;
 		}
 		public static string GetString(string clave) { return GetString(clave, ""); }
 		public static string GetString(string clave, string porDefecto)
@@ -120,13 +105,10 @@ namespace UnityEngine
 		{
 			if (valores.Remove(clave)) { Motor.Escribir("prefs " + clave + " deleted"); sucio = true; }
 		}
-		public static void DeleteAll() { valores.Clear(); sucio = true; }
 	}
 
 	public static class Debug
 	{
 		public static void Log(object mensaje) { Motor.Escribir("log " + mensaje); }
-		public static void LogError(object mensaje) { Motor.Escribir("log error " + mensaje); }
-		public static void LogWarning(object mensaje) { Motor.Escribir("log warning " + mensaje); }
 	}
 }

@@ -18,7 +18,6 @@ namespace UnityEngine
 			set { if (_material != value) { _material = value; Motor.Escribir("material " + name + ": " + (value == null ? "none" : value.name)); } }
 		}
 		public Material sharedMaterial { get { return material; } set { material = value; } }
-		public bool isVisible { get { return _enabled && gameObject.activeInHierarchy; } }
 	}
 	public class MeshRenderer : Renderer { }
 	public class SpriteRenderer : Renderer { }
@@ -51,27 +50,18 @@ namespace UnityEngine
 	public class Material : Object
 	{
 		public Material(string nombre) { name = nombre; }
-		public Texture mainTexture;
-		public Color color = Color.white;
 		public int renderQueue = 2000;
 		public Vector2 mainTextureOffset;
 		public Vector2 mainTextureScale = new Vector2(1, 1);
 		public void SetTextureOffset(string propiedad, Vector2 v) { mainTextureOffset = v; }
 		public void SetTextureScale(string propiedad, Vector2 v) { mainTextureScale = v; }
 	}
-	public class Texture : Object
-	{
-		public int width = 64, height = 64;
-	}
-	public class Texture2D : Texture
-	{
-		public Texture2D(int ancho, int alto) { width = ancho; height = alto; }
-	}
+	public class Texture : Object { }
+	public class Texture2D : Texture { }
 	public class Font : Object { }
 	public class Sprite : Object { }
 	public class TextAsset : Object
 	{
-		public string text = "";
 		public byte[] bytes = new byte[0];
 	}
 
@@ -79,8 +69,6 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public float volume = 1f;
-		public bool loop, mute;
 		public bool isPlaying { get; private set; }
 		public void Play()
 		{
@@ -116,54 +104,39 @@ namespace UnityEngine
 		public Vector3 center;
 		public Vector3 size = Vector3.one;
 	}
-	public class SphereCollider : Collider
-	{
-		public Vector3 center;
-		public float radius = 0.5f;
-	}
+	public class SphereCollider : Collider { }
 	public class MeshCollider : Collider { }
 	public class CharacterController : Collider
 	{
-		public Vector3 center;
-		public float height = 2f, radius = 0.5f;
 		public bool isGrounded { get; internal set; }
 		public bool detectCollisions = true;
-		public Vector3 velocity { get; private set; }
 
-		// The ground is the plane y = 0 unless the scene says where it is: no physics beyond that.
-		public CollisionFlags Move(Vector3 movimiento)
+		// The ground is the plane y = 0 (Motor.Suelo), in every scene: no physics beyond that.
+		public void Move(Vector3 movimiento)
 		{
 			Vector3 antes = transform.position, despues = antes + movimiento;
 			isGrounded = despues.y <= Motor.Suelo && movimiento.y <= 0;
 			if (isGrounded) despues.y = Motor.Suelo;
 			transform.position = despues;
-			velocity = Time.deltaTime > 0 ? (despues - antes) / Time.deltaTime : Vector3.zero;
-			return isGrounded ? CollisionFlags.Below : CollisionFlags.None;
 		}
 	}
-	public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
 	public class Rigidbody : Component
 	{
-		public bool useGravity = true, isKinematic, detectCollisions = true;
-		public Vector3 velocity;
+		public bool useGravity = true, detectCollisions = true;
 	}
 	public class ControllerColliderHit
 	{
 		public Collider collider { get; internal set; }
-		public GameObject gameObject { get { return collider.gameObject; } }
-		public Transform transform { get { return collider.transform; } }
-		public Vector3 point { get { return collider.transform.position; } }
 	}
 
 	public struct Ray
 	{
-		public Vector3 origin, direction;
-		public Ray(Vector3 origen, Vector3 direccion) { origin = origen; direction = direccion; }
+		public Vector3 origin;
+		public Ray(Vector3 origen) { origin = origen; }
 	}
 	public struct RaycastHit
 	{
 		public Collider collider { get; private set; }
-		public Transform transform { get { return collider == null ? null : collider.transform; } }
 		public Vector3 point { get; private set; }
 		public float distance { get; private set; }
 		internal static RaycastHit En(Collider c, Ray rayo)
@@ -185,16 +158,7 @@ namespace UnityEngine
 		public static bool Raycast(Ray rayo, out RaycastHit golpe, float distancia) { return Raycast(rayo, out golpe); }
 	}
 
-	public class TextMesh : Component
-	{
-		string _text = "";
-		public string text
-		{
-			get { return _text; }
-			set { if (_text != value) { _text = value; Motor.Escribir("text " + name + ": " + value); } }
-		}
-		public Color color = Color.white;
-	}
+	public class TextMesh : Component { }
 
 	public class Camera : Behaviour
 	{
@@ -222,7 +186,7 @@ namespace UnityEngine
 			return new Vector3((p.x - Screen.width / 2f) / Escala + c.x, (p.y - Screen.height / 2f) / Escala + c.y, p.z + c.z);
 		}
 		public Vector3 ViewportToWorldPoint(Vector3 p) { return ScreenToWorldPoint(new Vector3(p.x * Screen.width, p.y * Screen.height, p.z)); }
-		public Ray ScreenPointToRay(Vector3 p) { return new Ray(ScreenToWorldPoint(new Vector3(p.x, p.y, 0)), Vector3.forward); }
+		public Ray ScreenPointToRay(Vector3 p) { return new Ray(ScreenToWorldPoint(new Vector3(p.x, p.y, 0))); }
 	}
 
 	public static class Resources

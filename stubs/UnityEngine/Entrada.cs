@@ -7,30 +7,10 @@ namespace UnityEngine
 	public class GUIStyle
 	{
 		public string name = "";
-		public int fontSize;
-		public FontStyle fontStyle;
-		public TextAnchor alignment;
-		public bool wordWrap;
-		public Font font;
-		public GUIStyleState normal = new GUIStyleState(), hover = new GUIStyleState(), active = new GUIStyleState();
-		public GUIStyle() { }
-		public GUIStyle(GUIStyle otro) { name = otro.name; fontSize = otro.fontSize; alignment = otro.alignment; }
 	}
-	public class GUIStyleState
-	{
-		public Texture2D background;
-		public Color textColor = Color.black;
-	}
-	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-	public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
 
 	public static class GUI
 	{
-		public static Color color = Color.white;
-		public static int depth;
-		public static bool enabled = true;
-
 		internal sealed class Elemento
 		{
 			public string tipo, texto;
@@ -43,7 +23,7 @@ namespace UnityEngine
 		static bool Boton(Rect r, string texto)
 		{
 			elementos.Add(new Elemento { tipo = "button", texto = texto, rect = r });
-			if (pulsacion == null || !enabled || !r.Contains(pulsacion.Value)) return false;
+			if (pulsacion == null || !r.Contains(pulsacion.Value)) return false;
 			pulsacion = null;
 			return true;
 		}
@@ -60,28 +40,23 @@ namespace UnityEngine
 		public static void Label(Rect r, string texto, GUIStyle estilo) { elementos.Add(new Elemento { tipo = "label", texto = texto, rect = r }); }
 		public static void Label(Rect r, Texture imagen) { DrawTexture(r, imagen); }
 		public static void DrawTexture(Rect r, Texture imagen) { elementos.Add(new Elemento { tipo = "texture", texto = imagen == null ? "(none)" : imagen.name, rect = r }); }
-		public static void DrawTexture(Rect r, Texture imagen, ScaleMode modo) { DrawTexture(r, imagen); }
-		public static void DrawTexture(Rect r, Texture imagen, ScaleMode modo, bool alfa) { DrawTexture(r, imagen); }
 	}
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Moved, Ended }
 	public struct Touch
 	{
-		public int fingerId { get; internal set; }
 		public Vector2 position { get; internal set; }
-		public Vector2 deltaPosition { get; internal set; }
 		public TouchPhase phase { get; internal set; }
-		public int tapCount { get; internal set; }
 	}
 
-	public enum KeyCode { None, Space, Escape, Return, A, D, L, S, W, LeftArrow, RightArrow, UpArrow, DownArrow, Menu }
+	public enum KeyCode { Space, Escape, A, L, LeftArrow, RightArrow }
 
 	public static class Input
 	{
 		internal static Vector3 raton;
 		internal static bool[] abajo = new bool[3], arriba = new bool[3], pulsado = new bool[3];
 		internal static List<Touch> toques = new List<Touch>();
-		internal static HashSet<KeyCode> teclasAbajo = new HashSet<KeyCode>(), teclas = new HashSet<KeyCode>();
+		internal static HashSet<KeyCode> teclasAbajo = new HashSet<KeyCode>();
 		public static bool simulateMouseWithTouches = true;
 		public static Vector3 mousePosition { get { return raton; } }
 		public static bool GetMouseButtonDown(int b) { return abajo[b]; }
@@ -89,21 +64,13 @@ namespace UnityEngine
 		public static bool GetMouseButton(int b) { return pulsado[b]; }
 		public static int touchCount { get { return toques.Count; } }
 		public static Touch GetTouch(int i) { return toques[i]; }
-		public static Touch[] touches { get { return toques.ToArray(); } }
 		public static bool GetKeyDown(KeyCode k) { return teclasAbajo.Contains(k); }
-		public static bool GetKey(KeyCode k) { return teclas.Contains(k); }
-		public static void ResetInputAxes() { }
 	}
 
 	public static class Screen
 	{
 		public static int width = 1024, height = 768;
-		public static int sleepTimeout;
-		public static bool autorotateToPortrait, autorotateToPortraitUpsideDown, autorotateToLandscapeLeft, autorotateToLandscapeRight;
-		public static ScreenOrientation orientation;
 	}
-	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }
-	public static class SleepTimeout { public const int NeverSleep = -1; }
 
 	public static class Time
 	{
@@ -111,9 +78,6 @@ namespace UnityEngine
 		public static float timeScale = 1f;
 		public static float time { get; internal set; }
 		public static float deltaTime { get { return Paso * timeScale; } }
-		public static float unscaledDeltaTime { get { return Paso; } }
 		public static float realtimeSinceStartup { get; internal set; }
-		public static float timeSinceLevelLoad { get { return time - Motor.inicioEscena; } }
-		public static int frameCount { get; internal set; }
 	}
 }

@@ -38,7 +38,6 @@ namespace UnityEngine
 		public static TextWriter Salida = Console.Out;
 		public const float Suelo = 0f;
 		internal static Escena escenaActual;
-		internal static float inicioEscena;
 		internal static bool terminar;
 		internal static GameObject Tocado;
 
@@ -67,7 +66,7 @@ namespace UnityEngine
 		{
 			public MonoBehaviour dueno;
 			public string metodo;
-			public float hasta, cada;
+			public float hasta;
 		}
 
 		// ---------------------------------------------------------------- the run
@@ -96,7 +95,6 @@ namespace UnityEngine
 				Time.realtimeSinceStartup = cuadro * Time.Paso;
 				Cuadro();
 				Time.time += Time.deltaTime;
-				Time.frameCount++;
 				if (escenaPedida != null && !terminar) CambiarEscena();
 			}
 			foreach (GameObject go in objetos.ToList()) if (go.transform.parent == null && go.activeInHierarchy) Apagar(go);
@@ -109,9 +107,9 @@ namespace UnityEngine
 			objetos.Clear(); rutinas.Clear(); programas.Clear(); destrucciones.Clear(); pasos.Clear(); vacios.Clear();
 			guiAnterior = new List<GUI.Elemento>();
 			escenaActual = null; escenaPedida = null; operacionRetenida = null; terminar = false; Tocado = null;
-			Time.time = 0; Time.realtimeSinceStartup = 0; Time.timeScale = 1f; Time.frameCount = 0; inicioEscena = 0;
+			Time.time = 0; Time.realtimeSinceStartup = 0; Time.timeScale = 1f;
 			Input.pulsado = new bool[3];
-			Input.toques.Clear(); Input.teclas.Clear(); Input.teclasAbajo.Clear();
+			Input.toques.Clear(); Input.teclasAbajo.Clear();
 		}
 
 		public static void Escribir(string texto)
@@ -136,7 +134,7 @@ namespace UnityEngine
 			{
 				if (p.hasta > Time.time + 1e-4f || !programas.Contains(p)) continue;
 				if (p.dueno == null) { programas.Remove(p); continue; }
-				if (p.cada < 0) programas.Remove(p); else p.hasta += Math.Max(p.cada, Time.Paso);
+				programas.Remove(p);
 				Llamar(p.dueno, p.metodo);
 			}
 			foreach (Rutina r in rutinas.ToList()) if (rutinas.Contains(r) && Lista(r)) Avanzar(r);
@@ -212,7 +210,6 @@ namespace UnityEngine
 		static void IniciarEscena(Escena escena, bool cargada)
 		{
 			escenaActual = escena;
-			inicioEscena = Time.time;
 			Escribir("scene " + escena.Nombre);
 			List<GameObject> nuevos = new List<GameObject>();
 			construyendo = true;
@@ -373,15 +370,14 @@ namespace UnityEngine
 
 		// ---------------------------------------------------------------- what the scene files held
 
-		// A public or [SerializeField] field still null at Awake: a script is the scene's one instance (added to the
+		// A public field still null at Awake: a script is the scene's one instance (added to the
 		// field's own object when the scene has none); a GameObject or an engine component is the scene's object named
 		// like the field (made blank when absent); an asset is a blank placeholder named after the field.
 		static void Rellenar(MonoBehaviour mb)
 		{
 			for (Type t = mb.GetType(); t != null && !EsDelMotor(t); t = t.BaseType)
-				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
 				{
-					if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
 					if (f.GetValue(mb) != null || f.FieldType.IsValueType || vacios.Contains(Tuple.Create((Component)mb, f.Name))) continue;
 					object valor = Relleno(f.FieldType, f.Name, mb.gameObject);
 					if (valor != null) f.SetValue(mb, valor);
@@ -401,7 +397,6 @@ namespace UnityEngine
 			if (typeof(Component).IsAssignableFrom(t)) return (BuscarCualquiera(nombre) ?? new GameObject(nombre)).GetComponent(t);
 			if (t == typeof(GUIStyle)) return new GUIStyle { name = nombre };
 			if (t == typeof(Material)) return new Material(nombre);
-			if (t == typeof(Texture2D) || t == typeof(Texture)) return new Texture2D(64, 64) { name = nombre };
 			if (typeof(Object).IsAssignableFrom(t) && !t.IsAbstract) { Object o = (Object)Activator.CreateInstance(t, true); o.name = nombre; return o; }
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Activator.CreateInstance(t);
 			if (t.IsSerializable && t.GetConstructor(Type.EmptyTypes) != null && !EsDelMotor(t)) return Activator.CreateInstance(t);
@@ -479,12 +474,11 @@ namespace UnityEngine
 			Escribir("error in " + donde + ": " + e.GetType().Name + ": " + e.Message + lugar);
 		}
 
-		internal static void Programar(MonoBehaviour mb, string metodo, float t, float cada)
+		internal static void Programar(MonoBehaviour mb, string metodo, float t)
 		{
-			programas.Add(new Programa { dueno = mb, metodo = metodo, hasta = Time.time + t, cada = cada });
+			programas.Add(new Programa { dueno = mb, metodo = metodo, hasta = Time.time + t });
 		}
 		internal static void Cancelar(MonoBehaviour mb, string metodo) { programas.RemoveAll(p => p.dueno == mb && (metodo == null || p.metodo == metodo)); }
-		internal static bool Programado(MonoBehaviour mb, string metodo) { return programas.Any(p => p.dueno == mb && p.metodo == metodo); }
 
 		internal static Coroutine IniciarRutina(MonoBehaviour mb, IEnumerator cuerpo)
 		{
@@ -501,7 +495,6 @@ namespace UnityEngine
 			if (r.cuadro == cuadro) return false;
 			if (r.espera is WaitForSeconds) return Time.time + 1e-4f >= r.hasta;
 			if (r.espera is Coroutine) return ((Coroutine)r.espera).terminada;
-			if (r.espera is AsyncOperation) return ((AsyncOperation)r.espera).isDone;
 			return true;
 		}
 
@@ -515,11 +508,6 @@ namespace UnityEngine
 			r.espera = r.cuerpo.Current;
 			if (r.espera is WaitForSeconds) r.hasta = Time.time + ((WaitForSeconds)r.espera).segundos;
 			if (r.espera is IEnumerator) r.espera = IniciarRutina(r.dueno, (IEnumerator)r.espera);
-		}
-
-		internal static void PararRutinas(MonoBehaviour mb, string metodo)
-		{
-			rutinas.RemoveAll(r => r.dueno == mb && (metodo == null || r.cuerpo.GetType().Name.StartsWith("<" + metodo + ">")));
 		}
 
 		// ---------------------------------------------------------------- the player's events
@@ -593,14 +581,14 @@ namespace UnityEngine
 					break;
 				case "key":
 					KeyCode k = (KeyCode)Enum.Parse(typeof(KeyCode), dato, true);
-					En(c, () => { Input.teclasAbajo.Add(k); Input.teclas.Add(k); });
-					En(c + 1, () => Input.teclas.Remove(k));
+					En(c, () => Input.teclasAbajo.Add(k));
 					break;
 				case "hit":
 					En(c, () =>
 					{
 						GameObject a = Tocable(e.Datos[0]), b = Tocable(e.Datos[1]);
 						if (a == null || b == null) { Escribir("hit " + e.Datos[0] + " " + e.Datos[1] + ": no such object on the screen"); return; }
+						if (Time.timeScale == 0 || !Choca(a) || !Choca(b)) { Escribir("hit " + e.Datos[0] + " " + e.Datos[1] + ": no touch, a collider is off or the game is paused"); return; }
 						Chocar(a, b);
 						if (!a.destruido && !b.destruido) Chocar(b, a);
 					});
@@ -611,7 +599,13 @@ namespace UnityEngine
 		// Unity sends mouse events and triggers only to an object whose collider is on: of several of one name, that one.
 		static GameObject Tocable(string nombre)
 		{
-			return objetos.FirstOrDefault(go => !go.destruido && go.activeInHierarchy && go.name == nombre && go.componentes.OfType<Collider>().All(c => c.enabled)) ?? Buscar(nombre);
+			return objetos.FirstOrDefault(go => !go.destruido && go.name == nombre && Choca(go)) ?? Buscar(nombre);
+		}
+
+		// As in Unity, no trigger reaches or leaves an inactive object or a disabled collider.
+		static bool Choca(GameObject go)
+		{
+			return go.activeInHierarchy && go.componentes.OfType<Collider>().All(c => c.enabled);
 		}
 
 		static void Chocar(GameObject a, GameObject b)
@@ -648,7 +642,7 @@ namespace UnityEngine
 			Input.raton = new Vector3(gui.x, Screen.height - gui.y, 0);
 			Input.abajo[0] = Input.pulsado[0] = true;
 			Input.toques.Clear();
-			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Began, tapCount = 1 });
+			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Began });
 		}
 
 		static void Mover(Vector2 gui)
@@ -656,7 +650,7 @@ namespace UnityEngine
 			Vector2 antes = Input.raton;
 			Input.raton = new Vector3(gui.x, Screen.height - gui.y, 0);
 			Input.toques.Clear();
-			Input.toques.Add(new Touch { position = Input.raton, deltaPosition = (Vector2)Input.raton - antes, phase = TouchPhase.Moved, tapCount = 1 });
+			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Moved });
 		}
 
 		static void Soltar()
@@ -664,7 +658,7 @@ namespace UnityEngine
 			Input.arriba[0] = true;
 			Input.pulsado[0] = false;
 			Input.toques.Clear();
-			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Ended, tapCount = 1 });
+			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Ended });
 		}
 	}
 }

@@ -60,7 +60,7 @@ namespace UnityEngine
 	public class GameObject : Object
 	{
 		internal readonly List<Component> componentes = new List<Component>();
-		internal bool activo = true, persistente, despierto;
+		internal bool activo = true, persistente;
 		public string tag = "Untagged";
 		public readonly Transform transform;
 
@@ -75,7 +75,6 @@ namespace UnityEngine
 		}
 
 		public GameObject gameObject { get { return this; } }
-		public bool activeSelf { get { return activo; } }
 		public bool activeInHierarchy { get { return activo && !destruido && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 		public void SetActive(bool valor)
@@ -96,13 +95,9 @@ namespace UnityEngine
 		public Component GetComponent(Type t)
 		{
 			foreach (Component c in componentes) if (t.IsInstanceOfType(c)) return c;
-			if (Motor.EsDelMotor(t)) return AddComponent(t);
-			foreach (GameObject go in Motor.Objetos())
-				foreach (Component c in go.componentes) if (t.IsInstanceOfType(c)) return c;
-			return null;
+			return Motor.EsDelMotor(t) ? AddComponent(t) : null;
 		}
 		public Component GetComponent(string tipo) { return GetComponent(Motor.Tipo(tipo)); }
-		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 		public Component AddComponent(Type t)
 		{
 			if (t == typeof(Renderer)) t = typeof(MeshRenderer);
@@ -133,7 +128,6 @@ namespace UnityEngine
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 		public Component GetComponent(Type t) { return gameObject.GetComponent(t); }
 		public Component GetComponent(string tipo) { return gameObject.GetComponent(tipo); }
-		public Collider collider { get { return GetComponent<Collider>(); } }
 		public T[] GetComponentsInChildren<T>()
 		{
 			List<T> lista = new List<T>();
@@ -151,23 +145,17 @@ namespace UnityEngine
 			get { return _enabled; }
 			set { if (_enabled == value) return; _enabled = value; Motor.CambioHabilitado(this); }
 		}
-		public bool isActiveAndEnabled { get { return _enabled && gameObject.activeInHierarchy; } }
 	}
 
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool despierto, iniciado;
-		public bool useGUILayout = true;
 
 		public Coroutine StartCoroutine(IEnumerator rutina) { return Motor.IniciarRutina(this, rutina); }
 		public Coroutine StartCoroutine(string metodo) { return StartCoroutine((IEnumerator)Motor.Llamar(this, metodo)); }
-		public void StopCoroutine(string metodo) { Motor.PararRutinas(this, metodo); }
-		public void StopAllCoroutines() { Motor.PararRutinas(this, null); }
-		public void Invoke(string metodo, float t) { Motor.Programar(this, metodo, t, -1f); }
-		public void InvokeRepeating(string metodo, float t, float cada) { Motor.Programar(this, metodo, t, cada); }
+		public void Invoke(string metodo, float t) { Motor.Programar(this, metodo, t); }
 		public void CancelInvoke() { Motor.Cancelar(this, null); }
 		public void CancelInvoke(string metodo) { Motor.Cancelar(this, metodo); }
-		public bool IsInvoking(string metodo) { return Motor.Programado(this, metodo); }
 		public static void print(object mensaje) { Debug.Log(mensaje); }
 	}
 
@@ -199,15 +187,6 @@ namespace UnityEngine
 		public Vector3 lossyScale { get { return _parent == null ? localScale : Vector3.Scale(_parent.lossyScale, localScale); } }
 		public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
 		public Vector3 eulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-		public Vector3 localEulerAngles { get { return eulerAngles; } set { eulerAngles = value; } }
-		public Vector3 forward { get { return Vector3.forward; } }
-		public int childCount { get { return hijos.Count; } }
-		public Transform GetChild(int i) { return hijos[i]; }
-		public Transform Find(string nombre)
-		{
-			foreach (Transform h in hijos) if (h.name == nombre) return h;
-			return null;
-		}
 		public IEnumerator GetEnumerator() { return new List<Transform>(hijos).GetEnumerator(); }
 		public void Translate(Vector3 v) { localPosition += v; }
 		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
@@ -225,12 +204,7 @@ namespace UnityEngine
 		internal float segundos;
 		public WaitForSeconds(float segundos) { this.segundos = segundos; }
 	}
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute { }
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute { }
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class RequireComponent : Attribute { public RequireComponent(Type t) { } }
 }

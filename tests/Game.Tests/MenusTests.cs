@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class MenusTests
@@ -93,16 +94,17 @@ public class MenusTests
 	}
 
 	[Fact]
-	public void TheMainMenuSwitchesTheSoundAndEscapeQuits()
+	public void TheMainMenuSwitchesTheSoundLeavingThePlayButtonPulsingAndEscapeQuits()
 	{
 		using (Juego j = new Juego())
 		{
 			j.Poner("audio", "1");
-			string p = j.Jugar("--scene", "menu_pal", "--seconds", "3", "--at", "1", "--tap", "btn_audio", "--at", "2", "--tap", "btn_audio",
-				"--at", "3", "--key", "Escape");
+			string p = j.Jugar("--scene", "menu_pal", "--seconds", "44", "--at", "1", "--tap", "btn_audio", "--at", "2", "--tap", "btn_audio",
+				"--at", "44", "--key", "Escape");
 			Assert.Contains("1.00 prefs audio = 0", p);
 			Assert.Contains("2.00 prefs audio = 1", p);
-			Assert.Contains("3.00 quit", p);
+			Assert.Contains("44.00 quit", p);
+			Assert.True(GameObject.Find("btn_play").GetComponent<palpito>().enabled);
 		}
 	}
 }

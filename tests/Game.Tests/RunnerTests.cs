@@ -32,13 +32,14 @@ public class RunnerTests
 	}
 
 	[Fact]
-	public void SwipesDoNothingBeforeTheGoTriggerNorWhilePaused()
+	public void SwipesAndTouchesDoNothingBeforeTheGoTriggerNorWhilePaused()
 	{
 		using (Juego j = new Juego())
 		{
 			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "8", "--at", "3", "--swipe", "up",
 				"--at", "4.2", "--hit", "Tod", "Go", "--at", "5", "--button", "estilo_pause", "--at", "5.5", "--swipe", "up",
-				"--at", "6", "--tap", "PlayPause", "--at", "7", "--swipe", "up");
+				"--at", "5.7", "--hit", "Tod", "Moneda1", "--at", "6", "--tap", "PlayPause", "--at", "7", "--swipe", "up");
+			Assert.DoesNotContain("sound clin", p);
 			Assert.Contains("on PausaMenu", p);
 			Assert.Contains("6.00 off PausaMenu", p);
 			Assert.DoesNotContain("Tod: JUMP", Antes(p, "7.03 log Tod: JUMP"));
@@ -247,14 +248,16 @@ public class RunnerTests
 	}
 
 	[Fact]
-	public void TheIceWallKillsTod()
+	public void TheIceWallKillsTodWhoThenReachesNoFinish()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "7", "--at", "4.2", "--hit", "Tod", "Go",
-				"--at", "5", "--hit", "Tod", "ParedHielo");
+			string p = j.Jugar("--scene", "nivel1_1", "--seconds", "9", "--at", "4.2", "--hit", "Tod", "Go",
+				"--at", "5", "--hit", "Tod", "ParedHielo", "--at", "6.5", "--hit", "Tod", "Final");
 			Assert.Contains("5.00 log Tod: MORIR", p);
 			Assert.Contains("6.00 on LoseAnime", p);
+			Assert.DoesNotContain("WinAnime", p);
+			Assert.DoesNotContain("prefs one_estrellas", p);
 		}
 	}
 
