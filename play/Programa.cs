@@ -61,7 +61,15 @@ public static class Programa
 		{
 			string linea = bruta.Trim();
 			if (linea == "" || linea.StartsWith("#")) continue;
-			if (linea.StartsWith("scene ")) { escenas.Add(new Escena { Nombre = linea.Substring(6).Trim() }); continue; }
+			if (linea.StartsWith("scene "))
+			{
+				// The names after the first play its objects: levels whose own layout is lost.
+				string[] nombres = linea.Substring(6).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				Escena propia = new Escena { Nombre = nombres[0] };
+				escenas.Add(propia);
+				for (int n = 1; n < nombres.Length; n++) escenas.Add(new Escena { Nombre = nombres[n], Objetos = propia.Objetos, Ausentes = propia.Ausentes });
+				continue;
+			}
 			Escena escena = escenas[escenas.Count - 1];
 			if (linea.StartsWith("-")) { escena.Ausentes.Add(linea.Substring(1).Trim()); continue; }
 			int dos = linea.IndexOf(':');

@@ -166,8 +166,10 @@ namespace UnityEngine
 			return Escenas.FirstOrDefault(e => string.Equals(e.Nombre, nombre, StringComparison.OrdinalIgnoreCase));
 		}
 
+		// As Unity with a scene that is not in the build: one line, and the game stays where it is.
 		internal static void PedirEscena(string nombre, AsyncOperation op, bool activar = false)
 		{
+			if (BuscarEscena(nombre) == null) { Escribir("load " + nombre + ": not in the scene list"); return; }
 			if (!activar) Escribir("load " + nombre);
 			if (op != null && !op.allowSceneActivation) { Retener(op); return; }
 			if (operacionRetenida == op) operacionRetenida = null;
@@ -189,16 +191,7 @@ namespace UnityEngine
 				if (!Persistente(go)) { if (go.activeInHierarchy) Apagar(go); go.activo = false; DestruirYa(go); }
 			rutinas.RemoveAll(r => r.dueno == null);
 			programas.RemoveAll(p => p.dueno == null);
-			Escena escena = BuscarEscena(nombre);
-			if (escena == null)
-			{
-				escenaActual = new Escena { Nombre = nombre };
-				foreach (MonoBehaviour mb in Activos()) Mensaje(mb, "OnLevelWasLoaded", -1);
-				Escribir("load " + nombre + ": not in the scene list");
-				terminar = true;
-				return;
-			}
-			IniciarEscena(escena, true);
+			IniciarEscena(BuscarEscena(nombre), true);
 		}
 
 		static bool Persistente(GameObject go)

@@ -15,8 +15,8 @@ public class IdentificaTests
 			Assert.Contains("4.50 log One: WALK", p);
 			Assert.Contains("10.50 log Tod: FIVE", p);
 			Assert.Contains("on FeedbackWin", p);
-			Assert.Contains("off lapiz3", p);
-			Assert.DoesNotContain("off lapiz2", p);
+			Assert.Contains("12.80 off lapiz3", p);
+			Assert.DoesNotContain("12.80 off lapiz2", p);
 			Assert.Contains("prefs one_nivelidentifica = 2", p);
 		}
 	}

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -38,11 +39,11 @@ public class MonedasTests
 	static int Veces(string pantalla, string texto) { return Regex.Matches(pantalla, Regex.Escape(texto)).Count; }
 
 	[Fact]
-	public void CountingTheAskedCoinsFourTimesWinsThePencilsAndSavesTheCountLevel()
+	public void CountingTheAskedCoinsFourTimesWinsThePencilsSavesTheCountLevelAndGoesOn()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Rondas("calcula_contar", Contar));
+			string p = j.Jugar(Rondas("calcula_contar", Contar).Concat(new[] { "--at", "44", "--tap", "siguiente" }).ToArray());
 			Assert.Contains("3.73 material indicador_unidades: tres", p);
 			Assert.Contains("7.20 material cofre_unidades: tres", p);
 			Assert.Equal(13, Veces(p, "hide moneda_nueva(Clone)"));
@@ -52,6 +53,7 @@ public class MonedasTests
 			Assert.Contains("sound pantallaganada", p);
 			Assert.Contains("on lapiz3", p);
 			Assert.Contains("one_nivelcuenta=2", File.ReadAllText(j.Prefs));
+			Assert.Contains("44.00 load stage1", p);
 		}
 	}
 
@@ -92,11 +94,11 @@ public class MonedasTests
 	}
 
 	[Fact]
-	public void CountingTheSumFourTimesWinsThePencilsAndSavesTheSumCountLevel()
+	public void CountingTheSumFourTimesWinsThePencilsSavesTheSumCountLevelAndPlaysAgain()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Rondas("calcula_contarsumar", ContarSumar));
+			string p = j.Jugar(Rondas("calcula_contarsumar", ContarSumar).Concat(new[] { "--at", "64", "--tap", "repetir" }).ToArray());
 			Assert.Contains("3.73 material sumando1: dos", p);
 			Assert.Contains("3.73 material sumando2: dos", p);
 			Assert.Contains("show simbolo_mas", p);
@@ -105,6 +107,7 @@ public class MonedasTests
 			Assert.Contains("sound pantallaganada", p);
 			Assert.Contains("on lapiz3", p);
 			Assert.Contains("one_nivelsumacuenta=2", File.ReadAllText(j.Prefs));
+			Assert.Contains("64.00 scene Calcula_contarsumar", p);
 		}
 	}
 

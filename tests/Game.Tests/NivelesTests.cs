@@ -3,11 +3,12 @@ using Xunit;
 public class NivelesTests
 {
 	[Fact]
-	public void TheWheelTurnsAndTheFrontPlanetEntersItsStage()
+	public void TheWheelTurnsAfterAGameThatIsNotInTheBuildAndTheFrontPlanetEntersItsStage()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "menu", "--seconds", "3", "--at", "0.2", "--key", "RightArrow", "--at", "0.5", "--drag", "levels", "112,384", "--at", "1", "--tap", "Planeta");
+			string p = j.Jugar("--scene", "menu", "--seconds", "3", "--at", "0.1", "--tap", "btn_flurry", "--at", "0.2", "--key", "RightArrow", "--at", "0.5", "--drag", "levels", "112,384", "--at", "1", "--tap", "Planeta");
+			Assert.Contains("0.10 load FlurryTestScene: not in the scene list", p);
 			Assert.Contains("0.20 animate PadreEscena: StageAnimado = 2", p);
 			Assert.Contains("animate PadreEscena: StageAnimado = 3", p);
 			Assert.Contains("2.30 load stage1", p);
@@ -68,14 +69,21 @@ public class NivelesTests
 	}
 
 	[Fact]
-	public void ThePracticeZoneOpensAFreeGameAtLevel90AndItsBackGoesToTheWheel()
+	public void ThePracticeZoneOpensAFreeGameAtLevel90WonWithoutPencilsEscapeClosesTheBuyPanelAndBackGoesToTheWheel()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "stage_mates", "--seconds", "3", "--at", "0.5", "--tap", "series");
+			string p = j.Jugar("--scene", "stage_mates", "--seed", "1", "--seconds", "35", "--at", "0.5", "--tap", "series", "--at", "5.43", "--click", "178,640",
+				"--at", "11", "--click", "434,640", "--at", "16.5", "--click", "434,640", "--at", "22", "--click", "690,640", "--at", "27.5", "--click", "690,640", "--at", "33", "--click", "434,640");
 			Assert.Contains("1.90 load calcula_series", p);
 			Assert.Equal(90, Singleton.GetInstance().GetNivelActual());
 			Assert.True(Singleton.GetInstance().OnZonaMates);
+			Assert.Contains("34.30 on lapiz2", p);
+			Assert.Contains("34.33 off lapiz2", p);
+			p = j.Jugar("--scene", "stage_mates", "--seconds", "2", "--at", "0.5", "--tap", "sumas", "--at", "1", "--key", "Escape", "--at", "2", "--key", "Escape");
+			Assert.Contains("0.50 on Pantalla_comprar", p);
+			Assert.Contains("1.00 off Pantalla_comprar", p);
+			Assert.Contains("2.00 load menu\n", p.Replace("\r", ""));
 			Assert.Contains("1.90 load menu\n", j.Jugar("--scene", "stage_mates", "--seconds", "3", "--at", "0.5", "--button", "estilo_volver").Replace("\r", ""));
 		}
 	}

@@ -39,13 +39,13 @@ public class RecorridoTests
 	}
 
 	[Fact]
-	public void ARunnerLevelWonFromStage1SavesItsStars()
+	public void ARunnerLevelWithoutItsOwnLayoutWonFromStage1SavesItsStars()
 	{
-		using (Juego j = Jugador())
+		using (Juego j = Jugador("one_estrellas1_1=1", "one_estrellas1_2=1", "one_estrellas1_3=1", "one_estrellas1_4=1"))
 		{
-			string p = j.Jugar(Args(62, "--at 49 --tap screen1 --at 54.7 --hit Tod Go --at 59.5 --hit Tod Final"));
-			Assert.Contains("50.43 scene nivel1_1", p);
-			Assert.Contains("59.50 prefs one_estrellas1_1 = 1", p);
+			string p = j.Jugar(Args(62, "--at 49 --tap screen5 --at 54.7 --hit Tod Go --at 59.5 --hit Tod Final"));
+			Assert.Contains("50.43 scene nivel1_5", p);
+			Assert.Contains("59.50 prefs one_estrellas1_5 = 1", p);
 			Assert.Contains("61.00 on WinAnime", p);
 		}
 	}

@@ -64,32 +64,33 @@ public class SumasTests
 	}
 
 	[Fact]
-	public void InTheRetoTheLevelGoesUpEveryTwoRightAnswersAndTheRangeFollows()
+	public void InTheRetoTheLevelGoesUpEveryTwoRightAnswersTheRangeFollowsAndTwelveWinWithThePencils()
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("calcula_sumas_reto", 25, Ganar));
+			string p = j.Jugar(Args("calcula_sumas_reto", 67, Ganar + " --at 26.5 --button 5 --at 32 --button 5 --at 37.5 --button 6 --at 43 --button 8"
+				+ " --at 48.5 --button 7 --at 54 --button 8 --at 59.5 --button 4 --at 65 --button 6"));
 			Assert.Contains("4.53 material aciertos_unidades: uno", p);
 			Assert.Equal(new[] { "10.43 material nivel_unidades: dos", "21.43 material nivel_unidades: tres" },
-				p.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("material nivel_unidades: ") && !l.StartsWith("0.00")));
+				p.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("material nivel_unidades: ") && !l.StartsWith("0.00")).Take(2));
 			Assert.Contains("23.00 log Operando14", p);
-			Assert.DoesNotContain("FeedbackWin", p);
+			Assert.DoesNotContain("FeedbackWin", p.Substring(0, p.IndexOf("65.00 ")));
+			Assert.Contains("66.80 on lapiz3", p);
+			Assert.DoesNotContain("off lapiz", p);
 		}
 	}
 
 	[Fact]
-	public void APracticeZoneWinHidesThePencilsThatALevelWinKeeps()
+	public void ALevelWinKeepsThePencilsThatAGameStartedAloneHides()
 	{
 		using (Juego j = new Juego())
 		{
-			const string Respuestas = "--at 6.1 --button 2 --at 11.2 --button 4 --at 16.3 --button 2 --at 21.4 --button 3";
-			string p = j.Jugar(Args("stage1", 25, "--at 0.5 --tap sumas " + Respuestas));
+			string p = j.Jugar(Args("stage1", 25, "--at 0.5 --tap sumas --at 6.1 --button 2 --at 11.2 --button 4 --at 16.3 --button 2 --at 21.4 --button 3"));
 			Assert.Contains("23.20 on lapiz3", p);
 			Assert.DoesNotContain("off lapiz", p);
-			j.Poner("FullVersion", "true");
-			p = j.Jugar(Args("stage_mates", 25, "--at 0.5 --tap sumas " + Respuestas));
-			Assert.Contains("23.20 on lapiz3", p);
-			Assert.Contains("23.23 off lapiz3", p);
+			p = j.Jugar(Args("calcula_sumas", 25, Ganar));
+			Assert.Contains("22.80 on lapiz3", p);
+			Assert.Contains("22.83 off lapiz3", p);
 		}
 	}
 }

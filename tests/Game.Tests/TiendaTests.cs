@@ -21,20 +21,22 @@ public class TiendaTests
 		{
 			string p = j.Jugar(Y(CuartaParte, "--seconds", "6", "--at", "3", "--tap", "screen21", "--at", "4", "--tap", "screen21"));
 			Assert.Contains("text TextoStage: Cuarta parte", p);
+			Assert.Contains("1.83 prefs FullVersion = false", p);
 			Assert.Contains("3.03 on Pantalla_comprar", p);
 			Assert.Contains("    label 0,99 €", p);
 			Assert.DoesNotContain("load nivel1_21", p);
-			Assert.DoesNotContain("prefs FullVersion", p);
+			Assert.DoesNotContain("FullVersion = true", p);
 		}
 	}
 
 	[Fact]
-	public void AnOldUserIsNotAskedToBuyLevel20ButItKeepsItsStarLock()
+	public void APlayerWithStarsOnLevel2_7IsAnOldUserNotAskedToBuyLevel20ButItKeepsItsStarLock()
 	{
 		using (Juego j = new Juego())
 		{
-			j.Poner("usuarioantiguo", "true");
+			j.Poner("one_estrellas2_7", "1");
 			string p = j.Jugar(Y(CuartaParte, "--seconds", "4", "--at", "3", "--tap", "screen20"));
+			Assert.Contains("1.83 prefs usuarioantiguo = true", p);
 			Assert.DoesNotContain("on Pantalla_comprar", p);
 			Assert.Contains("3.03 animate Main Camera: Nivelbloqueado", p);
 		}
@@ -45,7 +47,7 @@ public class TiendaTests
 	{
 		using (Juego j = new Juego())
 		{
-			j.Poner("FullVersion", "false");
+			Assert.Contains("prefs FullVersion = false", j.Jugar("--scene", "stage1", "--seconds", "0"));
 			GoogleIAB.PonerCompradoParaPruebas("premium");
 			try
 			{
@@ -59,12 +61,12 @@ public class TiendaTests
 	}
 
 	[Fact]
-	public void TheRatePanelOpensForAnUnratedPlayerAndNoClosesIt()
+	public void TheRatePanelOpensForANewPlayerAndNoClosesIt()
 	{
 		using (Juego j = new Juego())
 		{
-			j.Poner("usuarioantiguo", "false");
 			string p = j.Jugar(Y(CuartaParte, "--seconds", "5", "--at", "3", "--tap", "screen19", "--at", "4", "--tap", "bt_valorar_no"));
+			Assert.Contains("1.83 prefs usuarioantiguo = false", p);
 			Assert.Contains("3.03 on Pantalla_valorar", p);
 			Assert.Contains("4.20 off Pantalla_valorar", p);
 			Assert.DoesNotContain("load nivel1_19", p);
