@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// Pone el texto en el EasyFontTextMesh de su objeto. Los textos por idioma venían de Resources "XML/cadenas"
-// (ContenedorCadenas), que no está en el proyecto: queda el texto que le dan, en español, sea cual sea el idioma.
+// Pone el texto en el EasyFontTextMesh de su objeto.
 public class Localizator : MonoBehaviour
 {
 	public void Localizar(string texto)

@@ -19,7 +19,7 @@ public class GUICompra : MonoBehaviour
 
 	void OnGUI()
 	{
-		if (precio != string.Empty)
+		if (permitirComprar && precio != string.Empty)
 		{
 			GUI.Label(new Rect(Screen.width/2 - Screen.width/8, Screen.height/1.5f, Screen.width/4, Screen.height/8), precio, estilo_precio);
 		}

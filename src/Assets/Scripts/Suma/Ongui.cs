@@ -11,9 +11,7 @@ public class Ongui : MonoBehaviour {
 	public string Resultado4;
 	
 	//scripts necesarios
-	public Chequeo chequeo;
 	public string Operacion;
-	public IaSuma iasuma;
 	public Suma_nivel niveldeSumas;
 	
 	//vidas
@@ -39,8 +37,6 @@ public class Ongui : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		chequeo = GetComponent<Chequeo>();
-		iasuma = GetComponent<IaSuma>();
 		niveldeSumas = GetComponent<Suma_nivel>();
 		
 		lifes = niveldeSumas.GetErroresAcometer();

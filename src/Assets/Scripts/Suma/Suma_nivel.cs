@@ -12,7 +12,7 @@ public class Suma_nivel : MonoBehaviour {
 	private int TiempoMostrar;
 	private int TiempoRespuesta;
 	
-	//botones, cantidad1, cantidad2, aciertos, errores, tiempo mostrar, tiempo respuesta (el último sin uso, como en Resta_nivel)
+	//botones, cantidad1, cantidad2, aciertos, errores, tiempo mostrar, tiempo respuesta (la octava columna no se lee)
 	int[] Sumas_nivel1 = { 2,1,4,4,3,2,25,2 };
 	int[] Sumas_nivel2 = { 2,1,5,4,3,2,25,2 };
 	int[] Sumas_nivel3 = { 2,1,6,5,3,2,25,2 };
