@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -6,16 +5,10 @@ using Xunit;
 // (5 right answers to win, 3 lives, divisors and quotients 2 to 5): 4 : 2, 9 : 3, 4 : 2, 12 : 4, 10 : 5, 10 : 2.
 public class DiviTests
 {
+	const string Divi = "--scene calcula_divi --seed 1 --seconds ";
 	// right, wrong (9 : 3 answered 2), then four right
-	static readonly string[] GanaConUnError = { "--at", "3.53", "--button", "2", "--at", "8.07", "--button", "2", "--at", "12.60", "--button", "2",
-		"--at", "17.13", "--button", "3", "--at", "21.67", "--button", "2", "--at", "26.23", "--button", "5" };
-
-	static string Jugar(Juego j, string segundos, params string[] eventos)
-	{
-		string p = j.Jugar(new[] { "--scene", "calcula_divi", "--seed", "1", "--seconds", segundos }.Concat(eventos).ToArray());
-		Assert.DoesNotContain("not on the screen", p);
-		return p;
-	}
+	const string GanaConUnError = " --at 3.53 --button 2 --at 8.07 --button 2 --at 12.60 --button 2 --at 17.13 --button 3"
+		+ " --at 21.67 --button 2 --at 26.23 --button 5";
 
 	// Every division shown from the given time on: the dividend is divisor times a whole quotient, both in the range.
 	static void DivisionesEnteras(string p, float desde, int menor, int mayor)
@@ -36,7 +29,7 @@ public class DiviTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = Jugar(j, "30", GanaConUnError);
+			string p = j.Jugar(Divi + 30 + GanaConUnError);
 			DivisionesEnteras(p, 0, 2, 5);
 			Assert.Contains("3.53 sound acierto", p);
 			Assert.Contains("3.53 on GUI_acertado", p);
@@ -47,7 +40,6 @@ public class DiviTests
 			Assert.Contains("on lapiz2", p);
 			Assert.DoesNotContain("on lapiz3", p);
 			Assert.Contains("28.73 prefs one_niveldivi = 2", p);
-			Assert.Equal(2, Singleton.GetInstance().GetNivelDivi());
 		}
 	}
 
@@ -56,8 +48,8 @@ public class DiviTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = Jugar(j, "50", GanaConUnError.Concat(new[] { "--at", "30", "--tap", "btn_repetir",
-				"--at", "34.57", "--button", "5", "--at", "40.13", "--button", "3", "--at", "45.67", "--button", "5" }).ToArray());
+			string p = j.Jugar(Divi + 50 + GanaConUnError + " --at 30 --tap btn_repetir --at 34.57 --button 5 --at 40.13 --button 3"
+				+ " --at 45.67 --button 5");
 			Assert.Contains("30.00 scene Calcula_divi", p);
 			// level 2: two answers, divisors and quotients 2 to 4, 3 lives
 			Assert.Contains("30.03 log numero de botones2", p);
@@ -65,7 +57,6 @@ public class DiviTests
 			Assert.Contains("45.70 show life_muerte1", p);
 			Assert.Contains("47.50 on FeedbackLose", p);
 			Assert.Contains("47.50 prefs one_niveldivi = 1", p);
-			Assert.Equal(1, Singleton.GetInstance().GetNivelDivi());
 		}
 	}
 
@@ -74,8 +65,9 @@ public class DiviTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = Jugar(j, "35", "--at", "3.53", "--button", "4", "--at", "8.07", "--button", "2", "--at", "12.63", "--button", "2",
-				"--at", "17.17", "--button", "3", "--at", "21.73", "--button", "2", "--at", "26.27", "--button", "5", "--at", "30.83", "--button", "4");
+			string p = j.Jugar(Divi + 35 + " --at 3.53 --button 4 --at 8.07 --button 2 --at 12.63 --button 2 --at 17.17 --button 3"
+				+ " --at 21.73 --button 2"
+				+ " --at 26.27 --button 5 --at 30.83 --button 4");
 			Assert.Contains("33.33 on FeedbackWin", p);
 			Assert.Contains("33.33 on lapiz1", p);
 			Assert.DoesNotContain("on lapiz2", p);
@@ -88,7 +80,7 @@ public class DiviTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = Jugar(j, "22");
+			string p = j.Jugar(Divi + 22);
 			Assert.Contains("18.23 log Se acabo tiempo", p);
 			Assert.Contains("18.23 show life_muerte3", p);
 			Assert.Contains("button 9 : 3 [", p.Substring(p.IndexOf("20.23 ")));

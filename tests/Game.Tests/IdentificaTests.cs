@@ -9,8 +9,7 @@ public class IdentificaTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "calcula_identifica", "--seed", "1", "--seconds", "14",
-				"--at", "4.5", "--button", "1", "--at", "10.5", "--button", "5", "--at", "11.5", "--hit", "Tod", "Meta");
+			string p = j.Jugar("--scene calcula_identifica --seed 1 --seconds 14 --at 4.5 --button 1 --at 10.5 --button 5 --at 11.5 --hit Tod Meta");
 			Assert.Contains("material Dibujacantidad1: uno", p);
 			Assert.Contains("4.50 log One: WALK", p);
 			Assert.Contains("10.50 log Tod: FIVE", p);
@@ -26,9 +25,8 @@ public class IdentificaTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "calcula_identifica", "--seed", "1", "--seconds", "15",
-				"--at", "4.5", "--button", "2", "--at", "5.5", "--hit", "Tod", "Meta", "--at", "7", "--tap", "Repetir",
-				"--at", "11.5", "--button", "4", "--at", "12.5", "--hit", "One", "Meta");
+			string p = j.Jugar("--scene calcula_identifica --seed 1 --seconds 15 --at 4.5 --button 2 --at 5.5 --hit Tod Meta --at 7 --tap Repetir"
+				+ " --at 11.5 --button 4 --at 12.5 --hit One Meta");
 			Assert.Contains("prefs one_nivelidentifica = 2", p);
 			Assert.Contains("on FeedbackLose", p);
 			Assert.Contains("prefs one_nivelidentifica = 1", p);
@@ -40,8 +38,8 @@ public class IdentificaTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "calcula_identifica", "--seed", "1", "--seconds", "20",
-				"--at", "4.5", "--button", "1", "--at", "10.5", "--button", "4", "--at", "16.5", "--button", "3", "--at", "17.5", "--hit", "Tod", "Meta");
+			string p = j.Jugar("--scene calcula_identifica --seed 1 --seconds 20 --at 4.5 --button 1 --at 10.5 --button 4 --at 16.5 --button 3"
+				+ " --at 17.5 --hit Tod Meta");
 			Assert.Contains("on FeedbackWin", p);
 			Assert.Contains("off lapiz2", p);
 			Assert.DoesNotContain("prefs one_nivelidentifica", p);

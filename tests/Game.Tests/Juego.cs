@@ -8,20 +8,16 @@ using Xunit;
 public sealed class Juego : IDisposable
 {
 	public readonly string Prefs = Path.GetTempFileName();
-	public string Pantalla = "";
-	public int Codigo;
 
-	public string Jugar(params string[] args)
+	// The start's arguments as one line: "--scene calcula_sumas --seconds 30 --at 4.5 --button 2".
+	public string Jugar(string argumentos)
 	{
 		StringWriter salida = new StringWriter();
-		string[] todos = new string[args.Length + 2];
-		todos[0] = "--prefs";
-		todos[1] = Prefs;
-		args.CopyTo(todos, 2);
-		Codigo = Programa.Ejecutar(todos, salida);
-		Pantalla = salida.ToString();
-		Assert.DoesNotContain(" error in ", Pantalla);
-		return Pantalla;
+		Programa.Ejecutar(("--prefs " + Prefs + " " + argumentos).Split(' ', StringSplitOptions.RemoveEmptyEntries), salida);
+		string pantalla = salida.ToString().Replace("\r", "");
+		Assert.DoesNotContain(" error in ", pantalla);
+		Assert.DoesNotContain(": not on the screen", pantalla);
+		return pantalla;
 	}
 
 	public void Poner(string clave, string valor) { File.AppendAllText(Prefs, clave + "=" + valor + "\n"); }

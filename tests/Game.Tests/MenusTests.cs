@@ -8,14 +8,14 @@ public class MenusTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--seconds", "47", "--at", "42", "--tap", "btn_play", "--at", "44", "--tap", "btn_play",
-				"--at", "45", "--tap", "btn_slot1", "--tap", "btn_7", "--at", "46", "--button", "estilo_play");
+			string p = j.Jugar("--seconds 47 --at 42 --tap btn_play --at 44 --tap btn_play --at 45 --tap btn_slot1 --tap btn_7"
+				+ " --at 46 --button estilo_play");
 			Assert.Contains("42.00 tap btn_play: no such object on the screen", p);
 			Assert.Contains("43.07 on btn_play", p);
 			Assert.Contains("44.00 scene introducirEdad", p);
 			Assert.Contains("45.00 text CampoUnidades: 7", p);
 			Assert.Contains("46.00 prefs one_edad = 7", p);
-			Assert.Contains("46.00 load menu\n", p.Replace("\r", ""));
+			Assert.Contains("46.00 load menu\n", p);
 			Assert.Equal(1, Singleton.GetInstance().slot);
 		}
 	}
@@ -27,12 +27,10 @@ public class MenusTests
 		{
 			j.Poner("ultimoslot", "1");
 			j.Poner("one_edad", "7");
-			string p = j.Jugar("--scene", "menu_pal", "--seconds", "43", "--at", "1", "--tap", "btn_borrarslot1", "--at", "2", "--tap", "btn_no",
-				"--at", "43", "--tap", "btn_play");
+			string p = j.Jugar("--scene menu_pal --seconds 43 --at 1 --tap btn_borrarslot1 --at 2 --tap btn_no --at 43 --tap btn_play");
 			Assert.DoesNotContain("prefs one_edad", p);
-			Assert.Contains("43.00 load menu\n", p.Replace("\r", ""));
-			p = j.Jugar("--scene", "menu_pal", "--seconds", "43", "--at", "1", "--tap", "btn_borrarslot1", "--at", "2", "--tap", "btn_yes",
-				"--at", "43", "--tap", "btn_play");
+			Assert.Contains("43.00 load menu\n", p);
+			p = j.Jugar("--scene menu_pal --seconds 43 --at 1 --tap btn_borrarslot1 --at 2 --tap btn_yes --at 43 --tap btn_play");
 			Assert.Contains("2.00 prefs one_edad = 0", p);
 			Assert.Contains("43.00 scene introducirEdad", p);
 		}
@@ -43,12 +41,11 @@ public class MenusTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "introducirEdad", "--seconds", "4", "--at", "1", "--button", "estilo_play",
-				"--at", "2", "--tap", "btn_slot2", "--tap", "btn_4", "--at", "3", "--tap", "btn_borraredad", "--tap", "btn_9",
-				"--at", "4", "--button", "estilo_play");
+			string p = j.Jugar("--scene introducirEdad --seconds 4 --at 1 --button estilo_play --at 2 --tap btn_slot2 --tap btn_4"
+				+ " --at 3 --tap btn_borraredad --tap btn_9 --at 4 --button estilo_play");
 			Assert.Contains("Pon tu edad!", p);
 			Assert.Contains("4.00 prefs two_edad = 9", p);
-			Assert.Contains("4.00 load menu\n", p.Replace("\r", ""));
+			Assert.Contains("4.00 load menu\n", p);
 			Assert.DoesNotContain("prefs one_edad", p);
 		}
 	}
@@ -58,8 +55,8 @@ public class MenusTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "menu_pal", "--seconds", "3", "--at", "1", "--tap", "btn_configuracion",
-				"--at", "2", "--button", "estilo_language", "--at", "3", "--button", "estilo_volver");
+			string p = j.Jugar("--scene menu_pal --seconds 3 --at 1 --tap btn_configuracion --at 2 --button estilo_language"
+				+ " --at 3 --button estilo_volver");
 			Assert.Contains("1.00 scene configuration", p);
 			Assert.Contains("2.00 scene SelectLanguage", p);
 			Assert.Contains("3.00 scene configuration", p);
@@ -71,11 +68,11 @@ public class MenusTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "SelectLanguage", "--seconds", "1", "--at", "1", "--tap", "English");
+			string p = j.Jugar("--scene SelectLanguage --seconds 1 --at 1 --tap English");
 			Assert.Contains("0.00 prefs lenguaje = Spanish", p);
 			Assert.Contains("1.00 prefs lenguaje = English", p);
 			Assert.Contains("1.00 scene menu_pal", p);
-			p = j.Jugar("--seconds", "2");
+			p = j.Jugar("--seconds 2");
 			Assert.DoesNotContain("prefs lenguaje", p);
 			Assert.Contains("1.00 material TextoJugadorConfig: player1", p);
 		}
@@ -86,8 +83,7 @@ public class MenusTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "configuration", "--seconds", "2", "--at", "1", "--button", "estilo_credits",
-				"--at", "2", "--button", "estilo_volver");
+			string p = j.Jugar("--scene configuration --seconds 2 --at 1 --button estilo_credits --at 2 --button estilo_volver");
 			Assert.Contains("1.00 scene Credits", p);
 			Assert.Contains("2.00 scene menu_pal", p);
 		}
@@ -99,8 +95,7 @@ public class MenusTests
 		using (Juego j = new Juego())
 		{
 			j.Poner("audio", "1");
-			string p = j.Jugar("--scene", "menu_pal", "--seconds", "44", "--at", "1", "--tap", "btn_audio", "--at", "2", "--tap", "btn_audio",
-				"--at", "44", "--key", "Escape");
+			string p = j.Jugar("--scene menu_pal --seconds 44 --at 1 --tap btn_audio --at 2 --tap btn_audio --at 44 --key Escape");
 			Assert.Contains("1.00 prefs audio = 0", p);
 			Assert.Contains("2.00 prefs audio = 1", p);
 			Assert.Contains("44.00 quit", p);

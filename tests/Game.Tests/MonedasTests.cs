@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -13,9 +11,9 @@ public class MonedasTests
 
 	// The first round starts at 3.7 s; a coin every 1.5 s (a new one comes 1 s after the last went in); the lock
 	// after the round's coins; the next round 4.8 s after a right answer.
-	static string[] Rondas(string escena, params int[] monedas)
+	static string Rondas(string escena, params int[] monedas)
 	{
-		List<string> a = new List<string> { "--scene", escena, "--seed", "1" };
+		string a = "--scene " + escena + " --seed 1";
 		float t = 3.7f;
 		bool primera = true;
 		foreach (int n in monedas)
@@ -25,13 +23,12 @@ public class MonedasTests
 			{
 				string moneda = primera ? "moneda" : "moneda_nueva(Clone)";
 				primera = false;
-				a.AddRange(new[] { "--at", T(t), "--drag", moneda, "358,461", "--at", T(t + 0.2f), "--hit", moneda, "arearecogida" });
+				a += " --at " + T(t) + " --drag " + moneda + " 358,461 --at " + T(t + 0.2f) + " --hit " + moneda + " arearecogida";
 			}
-			a.AddRange(new[] { "--at", T(t), "--tap", "candado" });
+			a += " --at " + T(t) + " --tap candado";
 			t += 4.8f;
 		}
-		a.AddRange(new[] { "--seconds", T(t) });
-		return a.ToArray();
+		return a + " --seconds " + T(t);
 	}
 
 	static string T(float t) { return t.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
@@ -43,7 +40,7 @@ public class MonedasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Rondas("calcula_contar", Contar).Concat(new[] { "--at", "44", "--tap", "siguiente" }).ToArray());
+			string p = j.Jugar(Rondas("calcula_contar", Contar) + " --at 44 --tap siguiente");
 			Assert.Contains("3.73 material indicador_unidades: tres", p);
 			Assert.Contains("7.20 material cofre_unidades: tres", p);
 			Assert.Equal(13, Veces(p, "hide moneda_nueva(Clone)"));
@@ -63,11 +60,9 @@ public class MonedasTests
 		using (Juego j = new Juego())
 		{
 			// 2 coins for the 3 asked, the lock at 7, nothing until 12.5, then the third coin and the lock at 14.
-			List<string> a = new List<string>(Rondas("calcula_contar", 2));
-			a.RemoveRange(a.Count - 2, 2);
-			a.AddRange(new[] { "--at", "12.5", "--drag", "moneda_nueva(Clone)", "358,461", "--at", "12.7", "--hit", "moneda_nueva(Clone)", "arearecogida" });
-			a.AddRange(new[] { "--at", "14", "--tap", "candado", "--seconds", "15" });
-			string p = j.Jugar(a.ToArray());
+			string p = j.Jugar(Rondas("calcula_contar", 2) + " --at 12.5 --drag moneda_nueva(Clone) 358,461"
+				+ " --at 12.7 --hit moneda_nueva(Clone) arearecogida"
+				+ " --at 14 --tap candado --seconds 15");
 			Assert.Contains("7.00 material candado: UnlockedMaterial", p);
 			Assert.Contains("11.67 show mano", p);
 			Assert.Equal(1, Veces(p, "sound acertado"));
@@ -81,11 +76,9 @@ public class MonedasTests
 	{
 		using (Juego j = new Juego())
 		{
-			// 4 coins for the 3 asked; emptying one makes the count right.
-			List<string> a = new List<string>(Rondas("calcula_contar", 4));
-			a.RemoveRange(a.Count - 6, 6);
-			a.AddRange(new[] { "--at", "10", "--tap", "bt_quitar", "--at", "11.5", "--tap", "candado", "--seconds", "12" });
-			string p = j.Jugar(a.ToArray());
+			// 4 coins for the 3 asked and no lock; emptying one makes the count right.
+			string p = j.Jugar(Rondas("calcula_contar", 4).Replace(" --tap candado", "") + " --at 10 --tap bt_quitar"
+				+ " --at 11.5 --tap candado --seconds 12");
 			Assert.Contains("8.70 material cofre_unidades: cuatro", p);
 			Assert.Contains("10.00 on llave_expulsada", p);
 			Assert.Contains("10.03 material cofre_unidades: tres", p);
@@ -98,7 +91,7 @@ public class MonedasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Rondas("calcula_contarsumar", ContarSumar).Concat(new[] { "--at", "64", "--tap", "repetir" }).ToArray());
+			string p = j.Jugar(Rondas("calcula_contarsumar", ContarSumar) + " --at 64 --tap repetir");
 			Assert.Contains("3.73 material sumando1: dos", p);
 			Assert.Contains("3.73 material sumando2: dos", p);
 			Assert.Contains("show simbolo_mas", p);

@@ -11,9 +11,8 @@ public class MultiTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "calcula_multi", "--seed", "1", "--seconds", "19",
-				"--at", "3.5", "--button", "2", "--at", "8.5", "--tap", "malo", "--at", "8.6", "--hit", "malo", "Bomba",
-				"--at", "17.5", "--button", "12");
+			string p = j.Jugar("--scene calcula_multi --seed 1 --seconds 19 --at 3.5 --button 2 --at 8.5 --tap malo --at 8.6 --hit malo Bomba"
+				+ " --at 17.5 --button 12");
 			MatchCollection ops = Regex.Matches(p, @"button (\d+) x (\d+) \[");
 			Assert.NotEmpty(ops);
 			Assert.All(ops, m => { Assert.InRange(int.Parse(m.Groups[1].Value), 1, 5); Assert.InRange(int.Parse(m.Groups[2].Value), 1, 9); });
@@ -32,8 +31,7 @@ public class MultiTests
 		using (Juego j = new Juego())
 		{
 			j.Poner("multiIniciado", "Iniciado");
-			string p = j.Jugar("--scene", "calcula_multi", "--seed", "1", "--seconds", "11",
-				"--at", "3.5", "--button", "2", "--at", "4.6", "--tap", "bueno1", "--at", "4.7", "--hit", "bueno1", "Bomba");
+			string p = j.Jugar("--scene calcula_multi --seed 1 --seconds 11 --at 3.5 --button 2 --at 4.6 --tap bueno1 --at 4.7 --hit bueno1 Bomba");
 			Assert.DoesNotContain("on dedo", p);
 			Assert.Contains("4.70 log One muerte", p);
 			Assert.DoesNotContain("material hitsconse: uno", p);
@@ -46,14 +44,11 @@ public class MultiTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar("--scene", "calcula_multi", "--seed", "1", "--seconds", "67",
-				"--at", "3.5", "--button", "2", "--at", "8.5", "--tap", "malo", "--at", "8.6", "--hit", "malo", "Bomba",
-				"--at", "17.5", "--button", "16", "--at", "18.6", "--tap", "malo", "--at", "18.7", "--hit", "malo", "Bomba",
-				"--at", "25.5", "--button", "6", "--at", "26.6", "--tap", "malo", "--at", "26.7", "--hit", "malo", "Bomba",
-				"--at", "33.5", "--button", "28", "--at", "34.6", "--tap", "malo", "--at", "34.7", "--hit", "malo", "Bomba",
-				"--at", "41.5", "--button", "16", "--at", "42.6", "--tap", "malo", "--at", "42.7", "--hit", "malo", "Bomba",
-				"--at", "48.6", "--tap", "repetir",
-				"--at", "53.2", "--button", "14", "--at", "58.7", "--button", "8", "--at", "64.2", "--button", "12");
+			string p = j.Jugar("--scene calcula_multi --seed 1 --seconds 67 --at 3.5 --button 2 --at 8.5 --tap malo --at 8.6 --hit malo Bomba"
+				+ " --at 17.5 --button 16 --at 18.6 --tap malo --at 18.7 --hit malo Bomba --at 25.5 --button 6 --at 26.6 --tap malo"
+				+ " --at 26.7 --hit malo Bomba --at 33.5 --button 28 --at 34.6 --tap malo --at 34.7 --hit malo Bomba --at 41.5 --button 16"
+				+ " --at 42.6 --tap malo --at 42.7 --hit malo Bomba --at 48.6 --tap repetir --at 53.2 --button 14 --at 58.7 --button 8"
+				+ " --at 64.2 --button 12");
 			string ganada = p.Substring(0, p.IndexOf("48.60 scene Calcula_multi"));
 			Assert.Contains("material hitsconse: cinco", ganada);
 			Assert.Contains("on FeedbackWin", ganada);

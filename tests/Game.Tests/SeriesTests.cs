@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 // The series minigame (Calcula_series), played as the start runs it. A fresh player plays level 26 (three answers, 5
@@ -6,12 +5,8 @@ using Xunit;
 // The answers are buttons without text, each with its number drawn on it: the player clicks them.
 public class SeriesTests
 {
-	const string Primera = "178,640", Segunda = "434,640", Tercera = "690,640";
-
-	static string Jugar(Juego j, string segundos, params string[] eventos)
-	{
-		return j.Jugar(new[] { "--scene", "calcula_series", "--seed", "1", "--seconds", segundos }.Concat(eventos).ToArray());
-	}
+	const string Series = "--scene calcula_series --seed 1 --seconds ";
+	const string Primera = " --click 178,640", Segunda = " --click 434,640", Tercera = " --click 690,640";
 
 	[Fact]
 	public void ARightAndAWrongAnswerAreMarkedAndTheWinSavesTheNextLevelWithTwoPencils()
@@ -19,8 +14,8 @@ public class SeriesTests
 		using (Juego j = new Juego())
 		{
 			// 2 1 2 1 2 ? answered 1 (right), 4 4 4 4 4 ? answered 5 (wrong), then four right
-			string p = Jugar(j, "34", "--at", "3.53", "--click", Primera, "--at", "9.07", "--click", Segunda, "--at", "14.13", "--click", Segunda,
-				"--at", "19.67", "--click", Tercera, "--at", "25.23", "--click", Tercera, "--at", "30.77", "--click", Segunda);
+			string p = j.Jugar(Series + 34 + " --at 3.53" + Primera + " --at 9.07" + Segunda + " --at 14.13" + Segunda
+				+ " --at 19.67" + Tercera + " --at 25.23" + Tercera + " --at 30.77" + Segunda);
 			Assert.Contains("texture operaciondibujo2 [100,350,110,110]", p);
 			Assert.Contains("texture operaciondibujo1 [230,350,110,110]", p);
 			Assert.Contains("3.53 sound acierto", p);
@@ -42,7 +37,7 @@ public class SeriesTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = Jugar(j, "11", "--at", "3.53", "--click", Segunda, "--at", "8.57", "--click", Segunda);
+			string p = j.Jugar(Series + 11 + " --at 3.53" + Segunda + " --at 8.57" + Segunda);
 			Assert.Contains("8.60 log Has perdido", p);
 			Assert.Contains("9.80 on FeedbackLose", p);
 			Assert.DoesNotContain("on FeedbackWin", p);

@@ -8,11 +8,6 @@ public class SumasTests
 {
 	const string Ganar = "--at 4.5 --button 2 --at 10.0 --button 4 --at 15.5 --button 2 --at 21.0 --button 3";
 
-	static string[] Args(string escena, float segundos, string eventos)
-	{
-		return ("--scene " + escena + " --seed 1 --seconds " + segundos + " " + eventos).Trim().Split(' ');
-	}
-
 	static string Guardado(Juego j)
 	{
 		return File.ReadAllLines(j.Prefs).Last(l => l.StartsWith("one_nivelsuma="));
@@ -23,7 +18,8 @@ public class SumasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("calcula_sumas", 30, "--at 4.5 --button 2 --at 10.0 --button 5 --at 15.5 --button 2 --at 21.0 --button 3 --at 26.5 --button 4"));
+			string p = j.Jugar("--scene calcula_sumas --seed 1 --seconds 30 --at 4.5 --button 2 --at 10.0 --button 5 --at 15.5 --button 2"
+				+ " --at 21.0 --button 3 --at 26.5 --button 4");
 			Assert.Contains("4.50 log IaGame: ACERTADO", p);
 			Assert.Contains("10.00 log IaGame: PERDIDO", p);
 			Assert.Contains("10.00 show life_muerte3", p);
@@ -40,7 +36,8 @@ public class SumasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("calcula_sumas", 42, Ganar + " --at 24 --tap repetir --at 28.5 --button 3 --at 34 --button 3 --at 39.5 --button 6"));
+			string p = j.Jugar("--scene calcula_sumas --seed 1 --seconds 42 " + Ganar + " --at 24 --tap repetir --at 28.5 --button 3"
+				+ " --at 34 --button 3 --at 39.5 --button 6");
 			Assert.Contains("22.80 prefs one_nivelsuma = 2", p);
 			Assert.Contains("24.00 scene Calcula_sumas", p);
 			Assert.Contains("39.50 log Has perdido", p);
@@ -55,7 +52,7 @@ public class SumasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("calcula_sumas", 30, ""));
+			string p = j.Jugar("--scene calcula_sumas --seed 1 --seconds 30");
 			Assert.Contains("4.03 material reloj_decenas: dos", p);
 			Assert.Contains("5.07 material reloj_unidades: cuatro", p);
 			Assert.Contains("29.60 log Se acabo tiempo", p);
@@ -68,8 +65,9 @@ public class SumasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("calcula_sumas_reto", 67, Ganar + " --at 26.5 --button 5 --at 32 --button 5 --at 37.5 --button 6 --at 43 --button 8"
-				+ " --at 48.5 --button 7 --at 54 --button 8 --at 59.5 --button 4 --at 65 --button 6"));
+			string p = j.Jugar("--scene calcula_sumas_reto --seed 1 --seconds 67 " + Ganar + " --at 26.5 --button 5 --at 32 --button 5"
+				+ " --at 37.5 --button 6 --at 43 --button 8"
+				+ " --at 48.5 --button 7 --at 54 --button 8 --at 59.5 --button 4 --at 65 --button 6");
 			Assert.Contains("4.53 material aciertos_unidades: uno", p);
 			Assert.Equal(new[] { "10.43 material nivel_unidades: dos", "21.43 material nivel_unidades: tres" },
 				p.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("material nivel_unidades: ") && !l.StartsWith("0.00")).Take(2));
@@ -85,10 +83,11 @@ public class SumasTests
 	{
 		using (Juego j = new Juego())
 		{
-			string p = j.Jugar(Args("stage1", 25, "--at 0.5 --tap sumas --at 6.1 --button 2 --at 11.2 --button 4 --at 16.3 --button 2 --at 21.4 --button 3"));
+			string p = j.Jugar("--scene stage1 --seed 1 --seconds 25 --at 0.5 --tap sumas --at 6.1 --button 2 --at 11.2 --button 4"
+				+ " --at 16.3 --button 2 --at 21.4 --button 3");
 			Assert.Contains("23.20 on lapiz3", p);
 			Assert.DoesNotContain("off lapiz", p);
-			p = j.Jugar(Args("calcula_sumas", 25, Ganar));
+			p = j.Jugar("--scene calcula_sumas --seed 1 --seconds 25 " + Ganar);
 			Assert.Contains("22.80 on lapiz3", p);
 			Assert.Contains("22.83 off lapiz3", p);
 		}
