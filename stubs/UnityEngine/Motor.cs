@@ -640,7 +640,6 @@ namespace UnityEngine
 
 		static void Mover(Vector2 gui)
 		{
-			Vector2 antes = Input.raton;
 			Input.raton = new Vector3(gui.x, Screen.height - gui.y, 0);
 			Input.toques.Clear();
 			Input.toques.Add(new Touch { position = Input.raton, phase = TouchPhase.Moved });
