@@ -768,6 +768,7 @@ public class Script_GUI_SoloOpera : MonoBehaviour {
 			if(resultadoreal==1)
 			{
 				cantidadidentifica1 = 1; 
+				cantidadidentifica2 = 0; 
 				DibujoOperacion1 = manzana2;
 				
 				
