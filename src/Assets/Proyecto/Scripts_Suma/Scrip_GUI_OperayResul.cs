@@ -232,25 +232,25 @@ public class Scrip_GUI_OperayResul : MonoBehaviour {
 					if (numeroBotones  == 4) 
 					{		
 						
-						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado1, estiloBoton_muybajo)) 
+						if (GUI.Button (new Rect (12, (Screen.height - Screen.height/4), 90, 45), Resultado1, estiloBoton_muybajo)) 
 						{
 							btn_pulsado = 1;
 							PasaraChequeo();
 						}		
 						
-						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado2, estiloBoton_muybajo)) 
+						if (GUI.Button (new Rect (107, (Screen.height - Screen.height/4), 90, 45), Resultado2, estiloBoton_muybajo)) 
 						{
 							btn_pulsado = 2;
 							PasaraChequeo();
 						}
 						
-						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado3, estiloBoton_muybajo)) 
+						if (GUI.Button (new Rect (202, (Screen.height - Screen.height/4), 90, 45), Resultado3, estiloBoton_muybajo)) 
 						{
 							btn_pulsado = 3;
 							PasaraChequeo();
 						}
 						
-						if (GUI.Button (new Rect (297, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado4, estiloBoton_muybajo)) 
+						if (GUI.Button (new Rect (297, (Screen.height - Screen.height/4), 90, 45), Resultado4, estiloBoton_muybajo)) 
 						{
 							btn_pulsado = 4;
 							PasaraChequeo();
@@ -405,25 +405,25 @@ public class Scrip_GUI_OperayResul : MonoBehaviour {
 					if (numeroBotones  == 4) 
 					{		
 						
-						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado1, estiloBoton_bajo)) 
+						if (GUI.Button (new Rect (25, (Screen.height - Screen.height/4), 180, 90), Resultado1, estiloBoton_bajo)) 
 						{
 							btn_pulsado = 1;
 							PasaraChequeo();
 						}		
 						
-						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado2, estiloBoton_bajo)) 
+						if (GUI.Button (new Rect (215, (Screen.height - Screen.height/4), 180, 90), Resultado2, estiloBoton_bajo)) 
 						{
 							btn_pulsado = 2;
 							PasaraChequeo();
 						}
 						
-						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado3, estiloBoton_bajo)) 
+						if (GUI.Button (new Rect (405, (Screen.height - Screen.height/4), 180, 90), Resultado3, estiloBoton_bajo)) 
 						{
 							btn_pulsado = 3;
 							PasaraChequeo();
 						}
 						
-						if (GUI.Button (new Rect (595, (Screen.height - Screen.height/4), (Screen.width/9)*2, Screen.width/9), Resultado4, estiloBoton_bajo)) 
+						if (GUI.Button (new Rect (595, (Screen.height - Screen.height/4), 180, 90), Resultado4, estiloBoton_bajo)) 
 						{
 							btn_pulsado = 4;
 							PasaraChequeo();
