@@ -38,9 +38,9 @@ public class Script_resultadointroducido : MonoBehaviour {
 	
 	public void BorrarDigito()
 	{
-		if (this.decenas > 0)
+		if (EdadAIntroducir.Trim().Length > 0)
 		{
-			if(unidades > 0)
+			if(EdadAIntroducir.Trim().Length > 1)
 			{
 				EdadAIntroducir = string.Empty+ this.decenas;
 				EdadAIntroducir = "    "+EdadAIntroducir; 
@@ -57,15 +57,15 @@ public class Script_resultadointroducido : MonoBehaviour {
 	
 	public int GetResultado ()
 	{
-		this.edad = int.Parse (EdadAIntroducir);
+		int.TryParse (EdadAIntroducir, out this.edad);
 		return this.edad;
 	}
 	
 	public void AnadirDigito(string cantidad)
 	{
-		if(decenas > 0)
+		if(EdadAIntroducir.Trim().Length > 0)
 		{
-			if(unidades > 0)
+			if(EdadAIntroducir.Trim().Length > 1)
 			{
 			}
 			else
