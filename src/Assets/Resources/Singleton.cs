@@ -698,6 +698,9 @@ public partial class Singleton : MonoBehaviour {
 		} else if (slot == 2) {
 			two_niveldivi = two_niveldivi + 2;
 			PlayerPrefs.SetInt("two_niveldivi", two_niveldivi);
+		} else if (slot == 3) {
+			three_niveldivi = three_niveldivi + 2;
+			PlayerPrefs.SetInt("three_niveldivi", three_niveldivi);
 		}
 		PlayerPrefs.Save();
 	}
