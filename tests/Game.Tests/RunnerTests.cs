@@ -84,7 +84,7 @@ public class RunnerTests
 		using (Juego j = new Juego())
 		{
 			string p = j.Jugar(Corre + " --seconds 10 --at 4.5 --hit Tod Five --at 5 --hit Tod Pinchos --at 6 --hit Tod Pinchos"
-				+ " --at 8.5 --hit Tod Pinchos");
+				+ " --at 6.5 --hit Tod Nine --at 8.5 --hit Tod Pinchos");
 			Assert.Contains("4.50 log Tod: RUNFIVE", p);
 			Assert.Contains("5.00 log Tod: RUN", p);
 			Assert.Contains("5.00 on Aura_Tod", p);

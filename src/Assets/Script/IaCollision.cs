@@ -64,7 +64,7 @@ public class IaCollision : MonoBehaviour
 	}
 
 	public void ColisionNine(){
-		if(!inteligenciaTod.agachado){
+		if(!inteligenciaTod.agachado && !proteccioninmediata){
 			if(ColisionTod.MontadoFive){
 				_perderFive();
 			}else{
