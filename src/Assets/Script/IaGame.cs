@@ -309,7 +309,7 @@ public class IaGame : MonoBehaviour
 		yield return new WaitForSeconds(1.5f);
 		AsonarPantallaGanada();
 		WinAnime.SetActive(true);
-		if(puntuacion >700) {
+		if(puntuacion >780) {
 			feedback_win.MostrarLapices(3);
 			Debug.Log("Mandado pintar 3 lapices");
 		}else if(puntuacion >500){
