@@ -72,6 +72,11 @@ public class IaTime_multi : MonoBehaviour {
        
         //ContarTiempo boleano tiene que estar a true
         ContarTiempo = true;
+        reloj0.GetComponent<Renderer>().enabled = true;
+        reloj1.GetComponent<Renderer>().enabled = false;
+        reloj2.GetComponent<Renderer>().enabled = false;
+        reloj3.GetComponent<Renderer>().enabled = false;
+        reloj4.GetComponent<Renderer>().enabled = false;
         //Igualamos tiempoinicial a la sentencia de time
         tiempoinicial = Time.time;
     }
