@@ -914,7 +914,7 @@ public class Script_GUI_Error : MonoBehaviour {
 			Resultado4 = ongui_identifica.Resultado4;
 			btn_pulsado = ongui_identifica.botonpulsado;
 		}
-		else if(Application.loadedLevelName == "Calcula_series") 
+		else if(Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName ==  "Calcula_series_reto") 
 		{
 			niveldeSeries = iagame.GetComponent <Series_nivel>();
 			numeroBotones = niveldeSeries.GetBotones();
@@ -977,7 +977,7 @@ public class Script_GUI_Error : MonoBehaviour {
 			Resultado4 = ongui_identifica.Resultado4;
 			btn_pulsado = ongui_identifica.botonpulsado;
 		}
-		else if(Application.loadedLevelName == "Calcula_series") 
+		else if(Application.loadedLevelName == "Calcula_series" || Application.loadedLevelName ==  "Calcula_series_reto") 
 		{
 			ongui_series = iagame.GetComponent<Ongui_series>();
 			Resultado1 = ongui_series.Resultado1;
