@@ -111,7 +111,7 @@ public class SpriteAnimation2 : MonoBehaviour {
 	}
 	
 	Vector2 GetFrame(int i) {
-		Vector2 offset = new Vector2(i%scaleTiling.x, (int)(i/scaleTiling.y));
+		Vector2 offset = new Vector2(i%scaleTiling.x, (int)(i/scaleTiling.x));
 		offset.x *= offsetTiling.x;
 		offset.y *= offsetTiling.y;
 		
