@@ -109,7 +109,7 @@ public class SpriteAnimationmalo : MonoBehaviour {
 	}
 	
 	Vector2 GetFrame(int i) {
-		Vector2 offset = new Vector2(i%scaleTiling.x, (int)(i/scaleTiling.y));
+		Vector2 offset = new Vector2(i%scaleTiling.x, scaleTiling.y - 1 - (int)(i/scaleTiling.x));
 		offset.x *= offsetTiling.x;
 		offset.y *= offsetTiling.y;
 		return offset;
