@@ -159,7 +159,7 @@ public class hud : MonoBehaviour {
 			return;
 		}
         //si no se dado el tiempo entre el que se incrementaban las unidades se comienza a incrementar
-		if(!empezadasubocoroutine){StartCoroutine(EmpezarAumentarpuntuacion(1));};
+		if(!empezadasubocoroutine){empezadasubocoroutine = true; StartCoroutine(EmpezarAumentarpuntuacion(1));};
         //obtiene las monedas y la municion y las convierte en string
         monedas = "" + Script_iaGame.monedas;
         municion = "" + Script_iaGame.municion;

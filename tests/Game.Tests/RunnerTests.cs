@@ -57,7 +57,8 @@ public class RunnerTests
 			Assert.Contains("5.70 log One1: DEAD", p);
 			Assert.Contains("7.50 log One4: DEAD", p);
 			Assert.DoesNotContain("Le han dado a tod", p);
-			Assert.Contains("material gameobject_centenas: uno", p);
+			Assert.Contains("10.63 material gameobject_decenas: tres", p);
+			Assert.DoesNotContain("material gameobject_centenas: uno", p);
 			Assert.Contains("10.50 on lapiz3", p);
 		}
 	}
