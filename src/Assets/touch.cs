@@ -12,6 +12,8 @@ public class touch : MonoBehaviour {
 	public int indexTouch;
     private Rect r,rforward;
     private bool salto, finalsalto;
+    private string estado;
+    private bool golpe;
 
     void OnGUI()
     {
@@ -30,6 +32,16 @@ public class touch : MonoBehaviour {
         {
             GUI.Label(new Rect(10, 10, 500, 200), "FINALSALTO");
         }
+
+        if (estado != null)
+        {
+            GUI.Label(new Rect(10, 20, 100, 50), estado);
+        }
+
+        if (golpe)
+        {
+            GUI.Label(new Rect(10, 10, 100, 20), "GOLPE");
+        }
     }
 
     void Update()
@@ -37,10 +49,11 @@ public class touch : MonoBehaviour {
         int i = 0;
         salto = false;
         finalsalto = false;
+        golpe = false;
 
         for (; i < Input.touchCount; ++i)
         {
-            GUI.Label(new Rect(10, 20, 100, 50), "Golpeado " + Input.touchCount);
+            estado = "Golpeado " + Input.touchCount;
             Vector2 pos = Input.GetTouch(i).position;
 
             if (r.Contains(pos))
@@ -53,17 +66,17 @@ public class touch : MonoBehaviour {
             if (rforward.Contains(pos))
             {
                 Debug.Log("forward");
-                GUI.Label(new Rect(10, 10, 100, 20), "GOLPE");
+                golpe = true;
 
             }
         }
 
         if (i == 0)
         {
-            GUI.Label(new Rect(10, 20, 100, 50), "nada ");
+            estado = "nada ";
 
         }
-		        if (Input.GetTouch(indexTouch).phase == TouchPhase.Ended)
+		        if (indexTouch < Input.touchCount && Input.GetTouch(indexTouch).phase == TouchPhase.Ended)
  {
               finalsalto = true;
  }
