@@ -71,8 +71,8 @@ public class detector_monedas : MonoBehaviour {
 		yield return new WaitForSeconds(timing);
 		
 		
-		Instantiate(_nuevaLlave, transform.parent);
-		_nuevaLlave.transform.position = _posicionllave;
+		GameObject llaveInstancia = Instantiate(_nuevaLlave, transform.parent);
+		llaveInstancia.transform.position = _posicionllave;
 		
 		
 		permisosumar = true;
