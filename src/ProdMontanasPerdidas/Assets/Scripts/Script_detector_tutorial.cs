@@ -32,7 +32,7 @@ public class Script_detector_tutorial : MonoBehaviour {
 						//activar tutorial por primera vez
 						Time.timeScale = 0.2f;
 						Ayuda4.SetActive (true);
-						StartCoroutine (QuitarTutorial (10f));
+						StartCoroutine (QuitarTutorial4 (10f));
 						PlayerPrefs.SetString ("tutorialtap_1_2", "iniciado");
 					}
 				} else if (gameObject.name == "tutojumptoone") {
@@ -74,7 +74,7 @@ public class Script_detector_tutorial : MonoBehaviour {
 						//activar tutorial por primera vez
 						Time.timeScale = 0.2f;
 						Ayuda4.SetActive (true);
-						StartCoroutine (QuitarTutorial (10f));
+						StartCoroutine (QuitarTutorial4 (10f));
 						PlayerPrefs.SetString ("tutorialtap_22", "iniciado");
 					}
 				} else if (gameObject.name == "tutojumptoone") {
