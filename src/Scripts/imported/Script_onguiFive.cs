@@ -92,7 +92,7 @@ public class Script_onguiFive : MonoBehaviour {
 			fingerPos2 = Input.GetTouch(indexTouch).position ;
 			
 
-			if (fingerPos2.y - fingerPos.y >25){
+			if (permisosalto && fingerPos2.y - fingerPos.y >25){
 				
 				saltadomovido = true ;
 				UnityEngine.Debug.Log ("PermisoSalto");
@@ -101,10 +101,11 @@ public class Script_onguiFive : MonoBehaviour {
 				
 				permisosalto = false;
 			}
-			if (fingerPos2.y - fingerPos.y < -25){
+			if (permisosalto && fingerPos2.y - fingerPos.y < -25){
 				
 				saltadomovido = true ;
 				IaestadosTod.ToAgacharFive();
+				permisosalto = false;
 			}
 
 		}
