@@ -18,14 +18,15 @@ public class IgnorePlatform : MonoBehaviour {
 	void OnControllerColliderHit(ControllerColliderHit hit){
 		body = hit.collider.attachedRigidbody;
 		if (body != null && body.tag == "PlatformUp" && moveController.GetCayendo() > 0 && !moveController.grounded) {
-			body.GetComponent<BoxCollider>().enabled = false;
-			StartCoroutine(ActivarCollisions());
+			BoxCollider plataforma = body.GetComponent<BoxCollider>();
+			plataforma.enabled = false;
+			StartCoroutine(ActivarCollisions(plataforma));
 		}
 	}
 
-	IEnumerator ActivarCollisions(){
+	IEnumerator ActivarCollisions(BoxCollider plataforma){
 		yield return new WaitForSeconds(.25f);
-		body.GetComponent<BoxCollider>().enabled = true;
+		plataforma.enabled = true;
 	}
 
 }
