@@ -47,6 +47,8 @@ public class MenusTests
 			Assert.Contains("4.00 prefs two_edad = 9", p);
 			Assert.Contains("4.00 load menu\n", p);
 			Assert.DoesNotContain("prefs one_edad", p);
+			p = j.Jugar("--scene introducirEdad --seconds 2 --at 1 --tap btn_1 --tap btn_0 --tap btn_5 --at 2 --button estilo_play");
+			Assert.Contains("2.00 prefs one_edad = 10\n", p);
 		}
 	}
 

@@ -51,16 +51,16 @@ public class Script_edadintroducida : MonoBehaviour {
 
 	public int GetEdad ()
 	{
-		this.edad = int.Parse (EdadAIntroducir);
+		int.TryParse (EdadAIntroducir, out this.edad);
 		return this.edad;
 	}
 
 	public void AnadirDigito(string cantidad)
 	{
 
-		if(decenas > 0)
+		if(EdadAIntroducir.Trim().Length > 0)
 		{
-			if(unidades > 0)
+			if(EdadAIntroducir.Trim().Length > 1)
 			{
 			}
 			else
