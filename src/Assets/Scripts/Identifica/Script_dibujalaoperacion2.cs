@@ -23,31 +23,31 @@ public class Script_dibujalaoperacion2 : MonoBehaviour {
 	public void Dibujalaopera (int cantidad) {
 		if (cantidad == 1) {
 			
-			((Renderer)GetComponent<Renderer>()).material = uno;
+			GetComponent<Renderer>().material = uno;
 		} else if (cantidad == 2) {
 
-			((Renderer)GetComponent<Renderer>()).material = dos;
+			GetComponent<Renderer>().material = dos;
 		} else if (cantidad == 3) {
 
-			((Renderer)GetComponent<Renderer>()).material = tres;
+			GetComponent<Renderer>().material = tres;
 		} else if (cantidad == 4) {
 
-			((Renderer)GetComponent<Renderer>()).material = cuatro;
+			GetComponent<Renderer>().material = cuatro;
 		} else if (cantidad == 5) {
 		
-			((Renderer)GetComponent<Renderer>()).material = cinco;
+			GetComponent<Renderer>().material = cinco;
 		} else if (cantidad == 6) {
 
-			((Renderer)GetComponent<Renderer>()).material = seis;
+			GetComponent<Renderer>().material = seis;
 		} else if (cantidad == 7) {
 
-			((Renderer)GetComponent<Renderer>()).material = siete;
+			GetComponent<Renderer>().material = siete;
 		} else if (cantidad == 8) {
 
-			((Renderer)GetComponent<Renderer>()).material = ocho;
+			GetComponent<Renderer>().material = ocho;
 		} else {
 
-			((Renderer)GetComponent<Renderer>()).material = trans;
+			GetComponent<Renderer>().material = trans;
 		}
 	
 	}
