@@ -51,7 +51,7 @@ public class IaCollision : MonoBehaviour
 	}
 	
 	private void _perderFive(){
-		GameObject expFive = Instantiate(ExplosionFive) as GameObject;
+		GameObject expFive = Instantiate(ExplosionFive);
 		expFive.transform.position = new Vector3(Tod_squirrel.transform.position.x,
 		                                         Tod_squirrel.transform.position.y,
 		                                         Tod_squirrel.transform.position.z);

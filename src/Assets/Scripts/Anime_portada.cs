@@ -33,7 +33,7 @@ public class Anime_portada : MonoBehaviour
 		StartCoroutine(MoverCamera(6.5f));
 		StartCoroutine(Aparecerelentonave(2.0f));
 
-		Camera_mov = camera.GetComponent<camera_mov>() as camera_mov;
+		Camera_mov = camera.GetComponent<camera_mov>();
 	
 	}
 	

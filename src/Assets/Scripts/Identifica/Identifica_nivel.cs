@@ -203,7 +203,7 @@ public class Identifica_nivel : MonoBehaviour {
 	
 	// Use this for initialization
 	void Awake () {
-		nivel_identifica = (int)Singleton.GetInstance().GetNivelIdentifica();
+		nivel_identifica = Singleton.GetInstance().GetNivelIdentifica();
 		if (nivel_identifica < 1) {
 			nivel_identifica = 2;
 		}
