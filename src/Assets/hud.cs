@@ -90,7 +90,6 @@ public class hud : MonoBehaviour {
 		inteligenciaTod = Tod_squirrel.GetComponent<IaTod>();
 
         Iagame = GameObject.Find ( "IaGame");
-        Iagame = GameObject.Find("IaGame");
         Script_iaGame = Iagame.GetComponent<IaGame>();
  
         //Inicializamos las variables del script para los contadores primera linea

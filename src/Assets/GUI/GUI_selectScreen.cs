@@ -82,8 +82,6 @@ public class GUI_selectScreen : MonoBehaviour {
 
 		_tituloStage = GameObject.Find("TextoStage");
 
-		_tituloStage = GameObject.Find("TextoStage");
-
 		_materialIconoStage = GameObject.Find ("stageIcono").GetComponent<MeshRenderer> ();
 
 		if(_stageSeleccionado == 1)
