@@ -27,9 +27,7 @@ public class huir_numero : MonoBehaviour
 
 	void Update () {
 	
-		Vector3 position = Vector3.Lerp(transform.position, desiredPosition, Time.deltaTime * damping);
-
-		transform.position = position;
+		transform.position = Vector3.Lerp(transform.position, desiredPosition, Time.deltaTime * damping);
 
 	}
 	

@@ -25,9 +25,7 @@ public class subir_reja : MonoBehaviour
 
 	void Update () {
 	
-		Vector3 position = Vector3.Lerp(transform.position, desiredPosition, Time.deltaTime * damping);
-
-		transform.position = position;
+		transform.position = Vector3.Lerp(transform.position, desiredPosition, Time.deltaTime * damping);
 
 	}
     

@@ -106,7 +106,6 @@ public class CameraControllerScript : MonoBehaviour
 	void LateUpdate ()
 	{
 		Vector3 pos = new Vector3(target.transform.position.x + offset.x, positiony, positionz);
-		Vector3 myPos = Vector3.Lerp(transform.position, pos, Time.deltaTime*damping);
-		transform.position = myPos;
+		transform.position = Vector3.Lerp(transform.position, pos, Time.deltaTime*damping);
 	}
 }

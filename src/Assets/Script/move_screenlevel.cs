@@ -28,8 +28,7 @@ public class move_screenlevel : MonoBehaviour {
    void OnMouseDrag() {  //Durante la pulsación...
        Vector3 curScreenPoint= new Vector3(Input.mousePosition.x, screenPoint.y, screenPoint.z);
        Vector3 dest = Camera.main.ScreenToWorldPoint(curScreenPoint) + offset;
-       Vector3 newPos = Vector3.Lerp(transform.position, dest, Time.deltaTime * damping); //Ajusta el temblor del movimiento
-       transform.position=newPos;
+       transform.position = Vector3.Lerp(transform.position, dest, Time.deltaTime * damping); //Ajusta el temblor del movimiento
        //Asigna la posición del objeto siguiendo el dedo... 
    }
 

@@ -81,8 +81,7 @@ public class Dragable_sumacuenta : MonoBehaviour
         var curScreenPoint = new Vector3(posicion_raton_x, posicion_raton_y, screenPoint.z);
         soltado = false;
 
-        var curPosition = Camera.main.ScreenToWorldPoint(curScreenPoint) + offset;
-        transform.position = curPosition;
+        transform.position = Camera.main.ScreenToWorldPoint(curScreenPoint) + offset;
 
         gameObject.GetComponent<Rigidbody>().detectCollisions = false;
 

@@ -48,8 +48,7 @@ public class SpriteAnimation : MonoBehaviour {
 		if(indexAnimation >= 0 && indexAnimation < animations2D.Length) {
 			Animation2D animation2D = animations2D[indexAnimation];
 			for(int i=0; i<animation2D.frames.Length && !interruption; i++) {
-				Vector2 newOffsetTiling = GetFrame(animation2D.frames[i]);
-				thisMaterial.mainTextureOffset = newOffsetTiling;
+				thisMaterial.mainTextureOffset = GetFrame(animation2D.frames[i]);
 				yield return new WaitForSeconds(animation2D.frameTime);
 			}
 			
@@ -84,8 +83,7 @@ public class SpriteAnimation : MonoBehaviour {
 		Animation2D animation2D = GetAnimation(nameAnimation);
 		if(animation2D != null) {
 			for(int i=0; i<animation2D.frames.Length && !interruption; i++) {
-				Vector2 newOffsetTiling = GetFrame(animation2D.frames[i]);
-				thisMaterial.mainTextureOffset = newOffsetTiling;
+				thisMaterial.mainTextureOffset = GetFrame(animation2D.frames[i]);
 				yield return new WaitForSeconds(animation2D.frameTime);
 			}
 			

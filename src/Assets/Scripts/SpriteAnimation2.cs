@@ -44,8 +44,7 @@ public class SpriteAnimation2 : MonoBehaviour {
 		if(indexAnimation >= 0 && indexAnimation < animations2D.Length) {
 			Animation2D animation2D = animations2D[indexAnimation];
 			for(int i=0; i<animation2D.frames.Length && !interruption; i++) {
-				Vector2 newOffsetTiling = GetFrame(animation2D.frames[i]);
-				thisMaterial.mainTextureOffset = newOffsetTiling;
+				thisMaterial.mainTextureOffset = GetFrame(animation2D.frames[i]);
 				yield return new WaitForSeconds(animation2D.frameTime);
 			}
 			
@@ -80,8 +79,7 @@ public class SpriteAnimation2 : MonoBehaviour {
 		Animation2D animation2D = GetAnimation(nameAnimation);
 		if(animation2D != null) {
 			for(int i=0; i<animation2D.frames.Length && !interruption; i++) {
-				Vector2 newOffsetTiling = GetFrame(animation2D.frames[i]);
-				thisMaterial.mainTextureOffset = newOffsetTiling;
+				thisMaterial.mainTextureOffset = GetFrame(animation2D.frames[i]);
 				yield return new WaitForSeconds(animation2D.frameTime);
 			}
 			

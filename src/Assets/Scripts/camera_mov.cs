@@ -41,9 +41,7 @@ public class camera_mov : MonoBehaviour {
 		if (mover) {
 		
 			Vector3 other_endfrom= new Vector3 (5.605803f, 23.0f, -45.49725f);
-			Vector3 newPosition = Vector3.Lerp(transform.position, other_endfrom, Time.deltaTime * damping);
-
-			transform.position = newPosition;
+			transform.position = Vector3.Lerp(transform.position, other_endfrom, Time.deltaTime * damping);
 		}
 
 

@@ -87,8 +87,7 @@ public class Dragable : MonoBehaviour
 		Vector3 posicion=new Vector3(posicion_raton_x, posicion_raton_y, screenPoint.z);
 		
 		soltado=false;
-		Vector3 curPosition = Camera.main.ScreenToWorldPoint(posicion) + offset;
-		transform.position = curPosition;
+		transform.position = Camera.main.ScreenToWorldPoint(posicion) + offset;
 	}
 	
 	void OnMouseUp(){
