@@ -1,7 +1,7 @@
 using Xunit;
 
 // The player's way from the start: the main menu's play loads the slot's saved progress (Singleton.CargarTodo), the
-// wheel enters stage 1 and a level opens its game; what a game saves is what the next run reads (issues 3, 10, 12).
+// wheel enters stage 1 and a level opens its game; what a game saves is what the next run reads.
 public class RecorridoTests
 {
 	const string AlStage1 = "--seed 1 --at 44 --tap btn_play --at 46 --tap Planeta";

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Issue 10: the runner levels with Tod (nivel1_1), survive mode (nivel_survive) and the extra episode (nivel1_37).
+// The runner levels with Tod (nivel1_1), survive mode (nivel_survive) and the extra episode (nivel1_37).
 // Tod starts running at 4 s; the swipes work once he has passed the "go" trigger.
 public class RunnerTests
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The sums minigame (issue 3), played at seed 1: the answers below are the right (or a wrong) button of each question.
+// The sums minigame, played at seed 1: the answers below are the right (or a wrong) button of each question.
 public class SumasTests
 {
 	const string Ganar = "--at 4.5 --button 2 --at 10.0 --button 4 --at 15.5 --button 2 --at 21.0 --button 3";
