@@ -55,8 +55,8 @@ public class detector_monedas_sumacuenta : MonoBehaviour
     IEnumerator Recolocar(float timing)
     {
         yield return new WaitForSeconds(timing);
-        GameObject _instanciaLlave = Instantiate(_nuevaLlave, this.transform.parent);
-        _instanciaLlave.transform.position = _posicionllave;
+        GameObject llaveInstancia = Instantiate(_nuevaLlave, this.transform.parent);
+        llaveInstancia.transform.position = _posicionllave;
         permisosumar = true;
     }
 }
