@@ -77,6 +77,8 @@ public class MenusTests
 			p = j.Jugar("--seconds 2");
 			Assert.DoesNotContain("prefs lenguaje", p);
 			Assert.Contains("1.00 material TextoJugadorConfig: player1", p);
+			p = j.Jugar("--scene SelectLanguage --seconds 1 --at 1 --button estilo_brasileiro");
+			Assert.Contains("1.00 prefs lenguaje = Portuguese", p);
 		}
 	}
 

@@ -33,15 +33,18 @@ public class GUI_language : MonoBehaviour {
 		
 		if(GUI.Button(new Rect(Screen.width/2 -Screen.width/6,Screen.height/3,Screen.height/4*2,Screen.height/8), "",estilo_ingles))
 		{
+			Singleton.GetInstance().SetCambioIdioma("English");
 			Application.LoadLevel("menu_pal");
 		}
 		
 		if(GUI.Button(new Rect(Screen.width/2 -Screen.width/6,Screen.height/3+(Screen.height/8)+10,Screen.height/4*2,Screen.height/8), "",estilo_spanish))
 		{
+			Singleton.GetInstance().SetCambioIdioma("Spanish");
 			Application.LoadLevel("menu_pal");
 		}
 		if(GUI.Button(new Rect(Screen.width/2 -Screen.width/6,Screen.height/3+(Screen.height/8*2)+20,Screen.height/4*2,Screen.height/8), "",estilo_brasileiro))
 		{
+			Singleton.GetInstance().SetCambioIdioma("Portuguese");
 			Application.LoadLevel("menu_pal");
 		}
 		
