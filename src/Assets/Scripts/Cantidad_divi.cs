@@ -20,11 +20,13 @@ public class Cantidad_divi : MonoBehaviour {
 
 	public float GetCantidad1()
 	{
+		cantidad1 = Random.Range(niveldivi.GetRangoMin(),niveldivi.GetRangoMax());
 		return cantidad1;
 	}
 
 	public float GetCantidad2()
 	{
+		cantidad2 = Random.Range(1, niveldivi.GetRangoDividendo());
 		return cantidad2;
 	}
 }
